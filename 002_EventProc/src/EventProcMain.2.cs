@@ -1,0 +1,752 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using selretec;
+using selreTecDB_Proc;
+using CodeVendor.Controls;
+using CommonFunction;
+using PrintableListView;
+using LightControl;
+using SystemEnvInfo;
+
+using System.Drawing;
+
+namespace EventProc
+{
+	public partial class EventProcMain : Form
+	{
+		private void BSL_button_Search_Click(object sender, EventArgs e)
+		{
+			Cursor = Cursors.WaitCursor;
+			listView_EventList.Items.Clear();
+			string empty = "";
+			string text = " AND ";
+			string text2 = " OR ";
+			// Type 2 always includes reports, and the box is locked so it cannot be cleared.
+			if (G_type == 2)
+			{
+				checkBox_BSL_REPORT.Checked = true;
+				checkBox_BSL_REPORT.Enabled = false;
+			}
+			empty = DB_Event.ColumnNameArr[1] + " = 'R'";
+			empty += text + "(";
+			if (!string.IsNullOrEmpty(textBox_RelayID.Text))
+			{
+				// Single quotes are doubled so that the ID cannot end the SQL string literal.
+				empty = empty + text + DB_Event.ColumnNameArr[8] + " = '" + textBox_RelayID.Text.Replace("'", "''") + "'";
+			}
+			string orderString;
+			if (checkBox_BSL_SearchDate.Checked)
+			{
+				DateTime dateTime = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateF_BSL.Text);
+				// A picked day becomes the range "yyyy-MM-dd 00:00:01" through "yyyy-MM-dd
+				// 23:59:59", and both ends are inclusive.
+				string text3 = string.Format("{0:0000}-{1:00}-{2:00} 00:00:01", dateTime.Year, dateTime.Month, dateTime.Day);
+				DateTime dateTime2 = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateT_BSL.Text);
+				string text4 = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", dateTime2.Year, dateTime2.Month, dateTime2.Day);
+				empty += text;
+				empty += string.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.ColumnNameArr[4], text3, text4);
+				// Keep this ahead of the [index] bound below, which reads max_Event_Index.
+				Check_Index_Count(text3);
+			}
+			else
+			{
+				Check_Index_Count();
+			}
+			empty += text;
+			empty = empty + "[index] >= " + max_Event_Index.ToString();
+			empty += text;
+			empty += "(";
+			empty += (checkBox_BSL_SETUP.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '설정명령'") : "");
+			empty += (checkBox_BSL_CMD.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '제어명령'") : "");
+			empty += (checkBox_BSL_TEST.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '점검명령'") : "");
+			if (G_type == 1)
+			{
+				empty += ")";
+				empty += text;
+				empty += "(";
+				empty += "(";
+				empty += DB_Event.ColumnNameArr[2] + " <> '상태보고'";
+				empty += text;
+				empty += DB_Event.ColumnNameArr[2] + " <> '응답보고'";
+				empty += text;
+				empty += (DB_Event.ColumnNameArr[2] + " <> '정기보고'");
+				empty += ")";
+			}
+			// Each checked command type was added with a leading " OR ", so the first one directly
+			// after "(" has it stripped here; with none checked the group stays "()" and is
+			// dropped below.
+			empty = empty.Replace("(" + text2, "(");
+			// The report group is OR'd with whatever precedes it in the open group. It holds the
+			// report types AND'd with the chosen detail conditions. Its parentheses open at 80, 81
+			// and 88 and close at 87, 109 and 113.
+			if (checkBox_BSL_REPORT.Checked)
+			{
+				string obj = "";
+				empty += text2;
+				empty += "(";
+				empty += "(";
+				empty += DB_Event.ColumnNameArr[2] + " = '상태보고'";
+				empty += text2;
+				empty += DB_Event.ColumnNameArr[2] + " = '응답보고'";
+				empty += text2;
+				empty += (DB_Event.ColumnNameArr[2] + " = '정기보고'");
+				empty += ")";
+				obj = obj + text + "(";
+				if (checkBox_BSL2.Checked)
+				{
+					// bool.ToString() writes the words True or False into the SQL, with no quotes.
+					obj = obj + text2 + "(" + DB_Event.ColumnNameArr[12] + " = " + false.ToString() + text + DB_Event.ColumnNameArr[9] + " = '0') ";
+				}
+				if (checkBox_BSL4.Checked)
+				{
+					obj = obj + text2 + "(" + DB_Event.ColumnNameArr[21] + " = " + true.ToString() + text + DB_Event.ColumnNameArr[9] + " = '0') ";
+				}
+				obj += (checkBox_BSLErr1.Checked ? (text2 + DB_Event.ColumnNameArr[26] + " = " + true.ToString()) : "");
+				if (checkBox_BSLErr2.Checked)
+				{
+					obj = obj + text2 + "(" + DB_Event.ColumnNameArr[26] + " = " + false.ToString() + text + DB_Event.ColumnNameArr[9] + " <> '0') ";
+				}
+				obj += (checkBox_BSLErr3.Checked ? (text2 + DB_Event.ColumnNameArr[27] + " = " + true.ToString()) : "");
+				obj += (checkBox_BSLErr4.Checked ? (text2 + DB_Event.ColumnNameArr[28] + " = " + true.ToString()) : "");
+				obj += (checkBox_BSLErr5.Checked ? (text2 + DB_Event.ColumnNameArr[29] + " = " + true.ToString()) : "");
+				obj += (checkBox_BSLErr6.Checked ? (text2 + DB_Event.ColumnNameArr[30] + " = " + true.ToString()) : "");
+				obj += (checkBox_BSLErr7.Checked ? (text2 + DB_Event.ColumnNameArr[31] + " = " + true.ToString()) : "");
+				obj += (checkBox_BSLErr8.Checked ? (text2 + DB_Event.ColumnNameArr[32] + " = " + true.ToString()) : "");
+				obj += (checkBox_BSLErr9.Checked ? (text2 + DB_Event.ColumnNameArr[33] + " = " + true.ToString()) : "");
+				obj += ")";
+				// With no detail box checked, obj is " AND ()" and is removed, so every report
+				// type matches with no detail condition.
+				obj = obj.Replace(text + "()", "");
+				obj = obj.Replace("(" + text2, "(");
+				empty += obj;
+				empty += ")";
+			}
+			empty = empty.Replace("(" + text2, "(");
+			empty += ")";
+			empty += ")";
+			// This runs twice because removing one " AND ()" can leave another " AND ()" behind
+			// it, which a single Replace pass does not see.
+			empty = empty.Replace(text + "()", "");
+			empty = empty.Replace(text + "()", "");
+			// The relay ID clause was added as "( AND ...", and this strips the AND so the group
+			// starts with a condition.
+			empty = empty.Replace("(" + text, "(");
+			if (empty.StartsWith(text))
+				empty = empty.Remove(0, text.Length);
+			// This is added after the outer group closes, so it is AND'd with the whole filter.
+			if (G_type == 0 && !checkBox_View.Checked)
+				empty = empty + text + "SPOLE_ID = '0'";
+			listView_EventList.Items.Clear();
+			Class_selreTecDB.selreTecDB_OpenDatabase();
+			orderString = string.Format("event_time DESC");
+			Class_selreTecDB.selreTecDB_SelectCommand(DB_Event.TableName, DB_Event.ColumnNAMES, empty, orderString);
+			Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
+			Class_selreTecDB.selreTecDB_CloseDatabase();
+			ListView_Event_BSL.Items.Clear();
+			// Each BSL row keeps source columns 0, 2, 4, 8, 9 and 25, at positions 0 to 5. The
+			// View and Order handlers read positions 3, 4 and 5, so changing this order also
+			// changes what they pass on.
+			for (int i = 0; i < listView_EventList.Items.Count; i++)
+			{
+				ListViewItem listViewItem = listView_EventList.Items[i];
+				ListViewItem listViewItem2 = ListView_Event_BSL.Items.Add(listViewItem.SubItems[0].Text);
+				listViewItem2.SubItems.Add(listViewItem.SubItems[2].Text);
+				listViewItem2.SubItems.Add(listViewItem.SubItems[4].Text);
+				listViewItem2.SubItems.Add(listViewItem.SubItems[8].Text);
+				listViewItem2.SubItems.Add(listViewItem.SubItems[9].Text);
+				listViewItem2.SubItems.Add(listViewItem.SubItems[25].Text);
+			}
+			Cursor = Cursors.Default;
+		}
+
+		private void View_toolStripButton_Click(object sender, EventArgs e)
+		{
+			if (tabControl_Main.SelectedTab == tabPage_CB)
+			{
+				ListView.SelectedListViewItemCollection selectedItems = ListView_Event_CB.SelectedItems;
+				// Opens one modal dialog for each selected row, in turn.
+				foreach (ListViewItem current in selectedItems)
+				{
+					EventStatus eventStatus = new EventStatus(current.SubItems[0].Text);
+					eventStatus.ShowDialog();
+				}
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_BSL)
+			{
+				ListView.SelectedListViewItemCollection selectedItems2 = ListView_Event_BSL.SelectedItems;
+				foreach (ListViewItem current2 in selectedItems2)
+				{
+					// A value of "0" in source column 9 opens BSL_ControlBox with the column 8
+					// value. Any other value opens BSL_SubB with the row key.
+					if (current2.SubItems[4].Text == "0")
+					{
+						BSL_ControlBox bSL_ControlBox = new BSL_ControlBox(3, current2.SubItems[3].Text);
+						bSL_ControlBox.ShowDialog();
+					}
+					else
+					{
+						BSL_SubB bSL_SubB = new BSL_SubB(COMMONMODULE.Convert_ToInt16(current2.SubItems[0].Text), 1);
+						bSL_SubB.ShowDialog();
+					}
+				}
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_ISpole)
+			{
+				ListView.SelectedListViewItemCollection selectedItems3 = ListView_Event_IS.SelectedItems;
+				foreach (ListViewItem current3 in selectedItems3)
+				{
+					string text = current3.SubItems[1].Text;
+					int num = 0;
+					string text2 = text;
+					if (text2 != null)
+					{
+						// The event type text picks the dialog mode: 응답보고 gives 1; 상태보고, 제어보고,
+						// 정기보고 and 이벤트보고 give 2; 설정명령 3; 점검명령 4; 제어명령 5; 이력보고 6.
+						switch (text2.Length)
+						{
+						case 4:
+							switch (text2[0])
+							{
+							case '응':
+								if (text2 == "응답보고")
+								{
+									num = 1;
+								}
+								break;
+							case '상':
+								if (text2 == "상태보고")
+								{
+									num = 2;
+								}
+								break;
+							case '제':
+								if (text2 == "제어보고")
+								{
+									num = 2;
+								}
+								else if (text2 == "제어명령")
+								{
+									num = 5;
+								}
+								break;
+							case '정':
+								if (text2 == "정기보고")
+								{
+									num = 2;
+								}
+								break;
+							case '설':
+								if (text2 == "설정명령")
+								{
+									num = 3;
+								}
+								break;
+							case '점':
+								if (text2 == "점검명령")
+								{
+									num = 4;
+								}
+								break;
+							case '이':
+								if (text2 == "이력보고")
+								{
+									num = 6;
+								}
+								break;
+							}
+							break;
+						case 5:
+							if (text2 == "이벤트보고")
+							{
+								num = 2;
+							}
+							break;
+						}
+					}
+					// An unknown event type returns from the handler, so selected rows after it
+					// are not opened.
+					if (num == 0)
+					{
+						return;
+					}
+					string text3 = current3.SubItems[3].Text;
+					// int.Parse throws if the first column is not numeric.
+					int num2 = int.Parse(current3.SubItems[0].Text);
+					ISpole_sub_event iSpole_sub_event = new ISpole_sub_event(num, num2, text3);
+					iSpole_sub_event.ShowDialog();
+				}
+			}
+		}
+
+		private void Exit_toolStripButton_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void StatusLIst_Load(object sender, EventArgs e)
+		{
+			Refresh();
+			if (tabControl_Main.SelectedTab == tabPage_CB)
+			{
+				CB_button_Search_Click(sender, e);
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_BSL)
+			{
+				BSL_button_Search_Click(sender, e);
+			}
+		}
+
+		private void Save_toolStripButton_Click(object sender, EventArgs e)
+		{
+			if (tabControl_Main.SelectedTab == tabPage_CB)
+			{
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+				{
+					ExcelAuto excelAuto = new ExcelAuto();
+					excelAuto.CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_CB, false);
+				}
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_BSL)
+			{
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+				{
+					ExcelAuto excelAuto2 = new ExcelAuto();
+					excelAuto2.CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_BSL, false);
+				}
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_ISpole)
+			{
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+				{
+					ExcelAuto excelAuto3 = new ExcelAuto();
+					excelAuto3.CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_IS, false);
+				}
+			}
+		}
+
+		private void Print_toolStripDropDownButton_Click(object sender, EventArgs e)
+		{
+			CAutoClosingMessageBox.Show("선택된 이벤트 항목을 양식에 인쇄한다", "인쇄");
+		}
+
+		private void Del_toolStripButton_Click(object sender, EventArgs e)
+		{
+			if (MessageBox.Show("삭제하시겠습니까?", "삭제 확인", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+			{
+				if (tabControl_Main.SelectedTab == tabPage_CB)
+				{
+					ListView.SelectedListViewItemCollection selectedItems = ListView_Event_CB.SelectedItems;
+					foreach (ListViewItem current in selectedItems)
+					{
+						// A row leaves the view only when its database delete returned no error
+						// text.
+						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(current.SubItems[0].Text)))
+						{
+							current.Remove();
+						}
+					}
+				}
+				else if (tabControl_Main.SelectedTab == tabPage_BSL)
+				{
+					ListView.SelectedListViewItemCollection selectedItems2 = ListView_Event_BSL.SelectedItems;
+					foreach (ListViewItem current2 in selectedItems2)
+					{
+						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(current2.SubItems[0].Text)))
+						{
+							current2.Remove();
+						}
+					}
+				}
+				else if (tabControl_Main.SelectedTab == tabPage_ISpole)
+				{
+					ListView.SelectedListViewItemCollection selectedItems3 = ListView_Event_IS.SelectedItems;
+					foreach (ListViewItem current3 in selectedItems3)
+					{
+						// Smart pole events are deleted from their own table by [index], not
+						// through DB_Event.
+						if (RegistedDeleteDB_IS(COMMONMODULE.Convert_ToInt16(current3.SubItems[0].Text)))
+						{
+							current3.Remove();
+						}
+					}
+				}
+			}
+		}
+
+		public bool RegistedDeleteDB(int keyID)
+		{
+			bool result = true;
+			Class_selreTecDB.selreTecDB_OpenDatabase();
+			string wClause = DB_Event.ColumnNameArr[0] + " = " + keyID.ToString() + " ";
+			string text = Class_selreTecDB.selreTecDB_DeleteCommand(DB_Event.TableName, wClause);
+			Class_selreTecDB.selreTecDB_CloseDatabase();
+			// An empty or null result means success. Any text is the error, and it is shown only
+			// after the connection is closed.
+			if (!string.IsNullOrEmpty(text))
+			{
+				CommonClass.DBMessageBox_Show(text, "DB Error");
+				result = false;
+			}
+			return result;
+		}
+
+		public bool RegistedDeleteDB_IS(int keyID)
+		{
+			bool result = true;
+			Class_selreTecDB.selreTecDB_OpenDatabase();
+			string wClause = "[index] = " + keyID.ToString() + " ";
+			string text = Class_selreTecDB.selreTecDB_DeleteCommand("IOT_Spole_Eventlist", wClause);
+			Class_selreTecDB.selreTecDB_CloseDatabase();
+			if (!string.IsNullOrEmpty(text))
+			{
+				CommonClass.DBMessageBox_Show(text, "DB Error");
+				result = false;
+			}
+			return result;
+		}
+
+		private void ListView_Event_ColumnClick(object sender, ColumnClickEventArgs e)
+		{
+			ListView listView = sender as ListView;
+			// The first click on a list that is not sorted gives Descending. Assigning a new
+			// comparer re-sorts the list on the clicked column.
+			if (listView.Sorting == SortOrder.Descending)
+			{
+				listView.Sorting = SortOrder.Ascending;
+			}
+			else
+			{
+				listView.Sorting = SortOrder.Descending;
+			}
+			listView.ListViewItemSorter = new ListViewItemComparer(e.Column, listView.Sorting);
+		}
+
+		private void button_BSL_Init_Click(object sender, EventArgs e)
+		{
+			textBox_RelayID.Text = "";
+			checkBox_BSL_SearchDate.Checked = true;
+			// Now minus 23:59:59 falls on the previous day, unless the time is 23:59:59 or later.
+			// At 10:00 it gives the previous day at 10:00:01, and the search then starts at
+			// 00:00:01 of that day. Only the from-date is reset.
+			TimeSpan value = new TimeSpan(23, 59, 59);
+			dateTimePicker_DateF_BSL.Value = DateTime.Now.Subtract(value);
+			checkBox_BSL_SETUP.Checked = false;
+			checkBox_BSL_CMD.Checked = false;
+			checkBox_BSL_TEST.Checked = false;
+			checkBox_BSL2.Checked = false;
+			checkBox_BSL4.Checked = false;
+			if (G_type == 2)
+			{
+				checkBox_BSL_REPORT.Checked = true;
+			}
+			else
+			{
+				checkBox_BSL_REPORT.Checked = false;
+			}
+			checkBox_BSLErr1.Checked = false;
+			checkBox_BSLErr2.Checked = false;
+			checkBox_BSLErr4.Checked = false;
+			checkBox_BSLErr3.Checked = false;
+			checkBox_BSLErr5.Checked = false;
+			checkBox_BSLErr6.Checked = false;
+			checkBox_BSLErr7.Checked = false;
+			checkBox_BSLErr8.Checked = false;
+		}
+
+		private void button_CB_Init_Click(object sender, EventArgs e)
+		{
+			textBox_CBID.Text = "";
+			checkBox_CB_SearchDate.Checked = true;
+			TimeSpan value = new TimeSpan(23, 59, 59);
+			dateTimePicker_DateF_CB.Value = DateTime.Now.Subtract(value);
+			checkBox_CB_SETUP.Checked = false;
+			checkBox_CB_CMD.Checked = false;
+			checkBox_CB_TEST.Checked = false;
+			if (G_type == 2)
+			{
+				checkBox_CB_REPORT1.Checked = true;
+			}
+			else
+			{
+				checkBox_CB_REPORT1.Checked = false;
+			}
+			checkBox_CB1.Checked = false;
+			checkBox_CB2.Checked = false;
+			checkBox_CB3.Checked = false;
+			checkBox_CB4.Checked = false;
+			checkBox_CB7.Checked = false;
+			checkBox_CB8.Checked = false;
+			checkBox_CBErr1.Checked = false;
+			checkBox_CBErr2.Checked = false;
+			checkBox_CBErr3.Checked = false;
+			checkBox_CBErr5.Checked = false;
+			checkBox_CBErr4.Checked = false;
+			checkBox_CBErr7.Checked = false;
+			checkBox_CBErr6.Checked = false;
+			checkBox_CBLINE_Err1.Checked = false;
+			checkBox_CBLINE_Err2.Checked = false;
+			checkBox_CBLINE_Err3.Checked = false;
+		}
+
+		private void checkBox_CB_REPORT_CheckedChanged(object sender, EventArgs e)
+		{
+			if (checkBox_CB_REPORT1.Checked || checkBox_CB_REPORT2.Checked || checkBox_CB_REPORT3.Checked || checkBox_CB_REPORT4.Checked || checkBox_CB_REPORT5.Checked)
+			{
+				groupBox_CB.Enabled = true;
+			}
+			else
+			{
+				groupBox_CB.Enabled = false;
+			}
+		}
+
+		private void checkBox_CB_REPORTT_Checked(Color mycolor)
+		{
+			checkBox_CB1.ForeColor = mycolor;
+			checkBox_CB2.ForeColor = mycolor;
+			checkBox_CB3.ForeColor = mycolor;
+			checkBox_CB4.ForeColor = mycolor;
+			checkBox_CB7.ForeColor = mycolor;
+			checkBox_CB8.ForeColor = mycolor;
+			checkBox_CBErr1.ForeColor = mycolor;
+			checkBox_CBErr2.ForeColor = mycolor;
+			checkBox_CBErr3.ForeColor = mycolor;
+			checkBox_CBErr4.ForeColor = mycolor;
+			checkBox_CBErr5.ForeColor = mycolor;
+			checkBox_CBErr6.ForeColor = mycolor;
+			checkBox_CBErr7.ForeColor = mycolor;
+		}
+
+		private void checkBox_BSL_REPORT_CheckedChanged(object sender, EventArgs e)
+		{
+			// Both group boxes show blue when reports are on and silver when off, while the detail
+			// boxes are always reset to black.
+			groupBox_SPOLE.ForeColor = (groupBox_RELAY.ForeColor = (checkBox_BSL_REPORT.Checked ? Color.Blue : Color.Silver));
+			checkBox_BSL_REPORT_Checked(Color.Black);
+		}
+
+		private void checkBox_BSL_REPORT_Checked(Color mycolor)
+		{
+			checkBox_BSLErr1.ForeColor = mycolor;
+			checkBox_BSLErr2.ForeColor = mycolor;
+			checkBox_BSLErr3.ForeColor = mycolor;
+			checkBox_BSLErr4.ForeColor = mycolor;
+			checkBox_BSLErr5.ForeColor = mycolor;
+			checkBox_BSLErr6.ForeColor = mycolor;
+			checkBox_BSLErr7.ForeColor = mycolor;
+			checkBox_BSLErr8.ForeColor = mycolor;
+			checkBox_BSLErr9.ForeColor = mycolor;
+			checkBox_BSL2.ForeColor = mycolor;
+			checkBox_BSL4.ForeColor = mycolor;
+		}
+
+		private void tabControl_Main_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// View, Delete and Order stay disabled until a row is selected on the new tab.
+			Del_toolStripButton.Enabled = (View_toolStripButton.Enabled = false);
+			toolStripButton_Order.Enabled = false;
+			if (tabControl_Main.SelectedTab == tabPage_CB)
+			{
+				CB_button_Search_Click(sender, e);
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_BSL)
+			{
+				BSL_button_Search_Click(sender, e);
+			}
+			else if (tabControl_Main.SelectedTab == tabPage_ISpole)
+			{
+				ISpole_button_Search_Click(sender, e);
+			}
+		}
+
+		private void FillList(ListView list, ListView printlist)
+		{
+			// Rows are added to m_list, not to list. Every source item must have a sub-item for
+			// each column, or the indexer throws.
+			for (int i = 0; i < printlist.Columns.Count; i++)
+			{
+				ColumnHeader columnHeader = m_list.Columns.Add(printlist.Columns[i].Text);
+				columnHeader.Width = printlist.Columns[i].Width;
+				columnHeader.TextAlign = printlist.Columns[i].TextAlign;
+			}
+			for (int j = 0; j < printlist.Items.Count; j++)
+			{
+				ListViewItem listViewItem = m_list.Items.Add(printlist.Items[j].Text);
+				for (int k = 1; k < printlist.Columns.Count; k++)
+				{
+					listViewItem.SubItems.Add(printlist.Items[j].SubItems[k].Text);
+				}
+			}
+		}
+
+		private void Prt_ToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			// FillList only appends, so both lists are emptied first.
+			m_list.Items.Clear();
+			m_list.Columns.Clear();
+			// Registry value "1" or "2" selects the CB or BSL list whatever tab is open. Any other
+			// value follows the tab.
+			if (RegistryClass.GGetRegistryKey(31) == "1")
+			{
+				FillList(m_list, ListView_Event_CB);
+			}
+			else if (RegistryClass.GGetRegistryKey(31) == "2")
+			{
+				FillList(m_list, ListView_Event_BSL);
+			}
+			else
+			{
+				if (tabControl_Main.SelectedTab == tabPage_CB)
+				{
+					FillList(m_list, ListView_Event_CB);
+				}
+				else if (tabControl_Main.SelectedTab == tabPage_BSL)
+				{
+					FillList(m_list, ListView_Event_BSL);
+				}
+				else if (tabControl_Main.SelectedTab == tabPage_ISpole)
+				{
+					FillList(m_list, ListView_Event_IS);
+				}
+			}
+			m_list.Title = Text;
+			m_list.FitToPage = true;
+			m_list.PrintPreview();
+		}
+
+		private void ListView_Event_BSL_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			Del_toolStripButton.Enabled = (View_toolStripButton.Enabled = true);
+			toolStripButton_Order.Enabled = true;
+		}
+
+		private void toolStripButton_Order_Click(object sender, EventArgs e)
+		{
+			string[] array = new string[5];
+            array[0] = LOGIN_NAME;
+			if (tabControl_Main.SelectedTab == tabPage_CB)
+			{
+				ListView.SelectedListViewItemCollection selectedItems = ListView_Event_CB.SelectedItems;
+				// Each selected row overwrites the same slots, so only the last selected row is
+				// used. array[4] stays null, and with no selection slots 1 to 3 stay null as well.
+				foreach (ListViewItem current in selectedItems)
+				{
+					array[1] = current.SubItems[3].Text;
+					array[2] = "";
+					array[3] = current.SubItems[4].Text;
+				}
+			}
+			else
+			{
+				ListView.SelectedListViewItemCollection selectedItems2 = ListView_Event_BSL.SelectedItems;
+				foreach (ListViewItem current2 in selectedItems2)
+				{
+					array[1] = current2.SubItems[3].Text;
+					array[2] = current2.SubItems[4].Text;
+					array[3] = current2.SubItems[5].Text;
+				}
+			}
+			AS_Command aS_Command = new AS_Command(0, array, tabControl_Main.SelectedIndex);
+			aS_Command.ShowDialog();
+		}
+
+		private void tabControl_Main_DrawItem(object sender, DrawItemEventArgs e)
+		{
+			MyControl.tabControl_List_DrawItemSetColor(1);
+			MyControl.tabControl_List_DrawItem(sender, e, 3);
+		}
+
+		private void ListView_Event_BSL_DrawItem(object sender, DrawListViewItemEventArgs e)
+		{
+			MyControl.listView_Common_DrawItem(sender, e);
+		}
+
+		private void ListView_Event_BSL_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+		{
+			MyControl.listView_Common_DrawSubItem(sender, e, Brushes.Black);
+		}
+
+		private void ListView_Event_BSL_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+		{
+			SolidBrush brush = new SolidBrush(Color.FromArgb(155, 155, 155));
+			MyControl.listView_Common_DrawColumnHeader(sender, e, brush);
+		}
+
+		private void checkBox_CBLINE_Err1_CheckedChanged(object sender, EventArgs e)
+		{
+			// Line error 1 excludes errors 2 and 3. The click handler at 637 clears 1 when 2 or 3
+			// is checked.
+			if (checkBox_CBLINE_Err1.Checked)
+			{
+				checkBox_CBLINE_Err2.Checked = (checkBox_CBLINE_Err3.Checked = false);
+			}
+		}
+
+		private void checkBox_CBLINE_Err2_Click(object sender, EventArgs e)
+		{
+			CheckBox checkBox = (CheckBox)sender;
+			if (checkBox.Checked)
+			{
+				checkBox_CBLINE_Err1.Checked = false;
+			}
+		}
+
+		private void checkBox_CB1_Click(object sender, EventArgs e)
+		{
+			CheckBox checkBox = (CheckBox)sender;
+			if (!checkBox_CB_REPORT1.Checked)
+			{
+				checkBox.Checked = !checkBox.Checked;
+			}
+		}
+
+		private void checkBox_BSL2_Click(object sender, EventArgs e)
+		{
+			CheckBox checkBox = (CheckBox)sender;
+			// Click fires after AutoCheck has already toggled the box, so flipping it back cancels
+			// the change while reports are off.
+			if (!checkBox_BSL_REPORT.Checked)
+			{
+				checkBox.Checked = !checkBox.Checked;
+			}
+		}
+
+		private void checkBox_CBErr1_Click(object sender, EventArgs e)
+		{
+			CheckBox checkBox = (CheckBox)sender;
+			if (!checkBox_CB_REPORT1.Checked)
+			{
+				checkBox.Checked = !checkBox.Checked;
+			}
+		}
+
+		private void ToolStripMenuItem_DWPrint_Click(object sender, EventArgs e)
+		{
+			EventPrint eventPrint = new EventPrint(LOGIN_NAME, 0);
+			eventPrint.SetEventPrintTabPage = (tabControl_Main.SelectedTab == tabPage_CB);
+			eventPrint.ShowDialog();
+		}
+
+		private void textBox_CBID_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			// Only characters that char.IsNumber accepts, plus backspace, get through. Any other
+			// key is replaced by '\0' and swallowed.
+			if (!char.IsNumber(e.KeyChar) && e.KeyChar != '\b')
+			{
+				e.KeyChar = '\0';
+			}
+		}
+
+		private void textBox_CBID_KeyDown(object sender, KeyEventArgs e)
+		{
+			TextBox textBox = sender as TextBox;
+
+			// Enter runs the search straight from the ID box.
+			if (e.KeyData == Keys.Return)
+			{
+				Select_eventlist();
+			}
+		}
+	}
+}

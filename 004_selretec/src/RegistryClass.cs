@@ -1,0 +1,133 @@
+using System;
+
+using Microsoft.Win32;
+
+namespace selretec
+{
+    public class RegistryClass
+    {
+        /// <summary>
+        /// Each member's name is also its registry value name, and its position is its REG_BUFF
+        /// slot. END sizes the buffer.
+        /// </summary>
+        public enum Ilancemode {
+            SELRETEC, InstallDir, Password, Working, CDMA, CDMAPORT, CDMACO, IPADDR, PORT,
+            SQLDB, SQLSERVER, SQLUSER, SQLPWD, SQLCHK, SQLPORT, AREA, AREANAME, NEWMAP,
+            OFFSET, OBJECTSIZE, LEAKAGE, RXLEVEL, TCPTEST, SMSTEST, VHFTEST, LOGTEST,
+            ILDEBUG, LOGINTEST, TEMP, SERVER, AdminLogin, RUNMODE, VHFPORT, VHFSending,
+            VHFSysID, VHFTXRetryCnt, VHFTXSendCountA, VHFTXSendCountB, VHFSend, VHFTERM,
+            VHFType, VHFTXData, VHFTXTime, VHFTXTotalCntB, VHFTXTotalCntA, VHF, PRINT_F,
+            PRINT_D, PRINT_W, PRINT_WT, BackUpTime, BackUpPeriod, BackUp, DEG, MAA, DEBUG,
+            SMSSEND,PRING, SQLDBPORT,MAPIP,MAPPORT,FTPPORT, POLE_Type, LoginID, END
+        };
+
+        /// <summary>
+        /// This buffer is static and shared. Every new RegistryClass reloads all of its slots.
+        /// </summary>
+        public static String[] REG_BUFF = new String[(int)Ilancemode.END + 1];    //상태변수 저장장소
+        Microsoft.Win32.RegistryKey ireg;
+
+        //64 bit OS 인가?
+        static bool bitFlag = false;
+
+        ////////////////////////////////////////////////////////////////////////////////////////
+        //  enum 인자 추가시 맨마지막에만 추가해주라.
+        ////////////////////////////////////////////////////////////////////////////////////////
+
+        public RegistryClass()
+        {
+            int Maxi = (int)Ilancemode.END + 1;
+            Ilancemode il = Ilancemode.SELRETEC;
+
+            //LocalMachine.CreateSubKey("Software")를 하지 않으면 레지 제대로 수행 못한다. OS 따라 불완전히 동작하는데 영향주니 꼭 추가해주자.
+            ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
+
+            // SELRETEC is 0, so il + i is i. Missing values load as "".
+            for (int i = 0; i < Maxi; i++)
+                REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + i)).ToString(), ""));
+
+            // The InstallDir slot comes from the value "Install Directory", not from a value named
+            // InstallDir.
+            REG_BUFF[(int)Ilancemode.InstallDir] = Convert.ToString(ireg.GetValue("Install Directory", ""));
+
+            ireg.Close();
+
+            bitFlag = false;
+            // If no install directory was found, all slots are read again and bitFlag is set. The
+            // static methods test bitFlag.
+            if (REG_BUFF[(int)Ilancemode.InstallDir].Equals(""))
+            {
+                il = Ilancemode.SELRETEC;
+
+                ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
+
+                for (int i = 0; i < Maxi; i++)
+                    REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + i)).ToString(), ""));
+                
+                bitFlag = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns the cached value without reading the registry. An index outside 0..END throws
+        /// IndexOutOfRangeException.
+        /// </summary>
+        public static string GGetRegistryKey(int ketwd)
+        {
+            return REG_BUFF[ketwd];
+        }
+
+        // Registry Key 변경
+        public static void GSaveRegistry(int keyword, String keyval)
+        {
+            Ilancemode il = Ilancemode.SELRETEC;
+            Microsoft.Win32.RegistryKey ireg;
+
+            if (!bitFlag)
+            {
+                ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
+            }
+            else
+            {
+                ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
+            }
+
+            // The value name comes from the enum member at position keyword.
+            ireg.SetValue(((Ilancemode)((int)il + keyword)).ToString(), keyval);
+
+            ireg.Close();
+
+            // Reloads REG_BUFF so cached reads see the value just written.
+            RegistryClass reg = new RegistryClass();
+        }
+
+        // Registry Key 읽기
+        public static string Real_GGetRegistryKey(int ketwd)
+        {
+            Ilancemode il = Ilancemode.SELRETEC;
+            String rekey;
+            Microsoft.Win32.RegistryKey ireg;
+
+            if (!bitFlag)
+            {
+                ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
+            }
+            else
+            {
+                ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
+            }
+
+            // InstallDir is read from "Install Directory", the same as in the constructor.
+            if (ketwd == (int)Ilancemode.InstallDir)
+                rekey = Convert.ToString(ireg.GetValue("Install Directory", ""));
+            else
+                rekey = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + ketwd)).ToString(), ""));
+
+            ireg.Close();
+
+            RegistryClass reg = new RegistryClass();
+
+            return rekey;
+        }
+    }
+}
