@@ -378,6 +378,24 @@ namespace CommonFunction
             HP,
             END
         }
+        /// <summary>
+        /// The same positions under the names the A/S screens use.
+        /// </summary>
+        public enum CNindex
+        {
+            ASID,
+            MainID,
+            SubID,
+            Install_CO,
+            Install_Part,
+            Order_Date,
+            Order_Login,
+            Order_MEMO,
+            Result_STR,
+            Result_Date,
+            Install_Tel,
+            END
+        }
         public string ColumnNAMES = "PID,ObjectID,XPOLE_ID,Install_CO,Install_Name,AS_Time,OrderName,AS_Content,AS_Result,AS_Result_Time,HP";
 
         public string[] ColumnNameArr = new string[12];

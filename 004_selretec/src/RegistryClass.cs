@@ -4,6 +4,11 @@ using Microsoft.Win32;
 
 namespace selretec
 {
+    /// <summary>
+    /// Keys read by position in the registry buffer. eCL_TYPE is the RUNMODE slot.
+    /// </summary>
+    public enum eCL_KEY { eCL_TYPE = (int)RegistryClass.Ilancemode.RUNMODE }
+
     public class RegistryClass
     {
         /// <summary>
@@ -18,7 +23,7 @@ namespace selretec
             VHFSysID, VHFTXRetryCnt, VHFTXSendCountA, VHFTXSendCountB, VHFSend, VHFTERM,
             VHFType, VHFTXData, VHFTXTime, VHFTXTotalCntB, VHFTXTotalCntA, VHF, PRINT_F,
             PRINT_D, PRINT_W, PRINT_WT, BackUpTime, BackUpPeriod, BackUp, DEG, MAA, DEBUG,
-            SMSSEND,PRING, SQLDBPORT,MAPIP,MAPPORT,FTPPORT, POLE_Type, LoginID, END
+            SMSSEND,PRING, SQLDBPORT,MAPIP,MAPPORT,FTPPORT, POLE_Type, LoginID, TypeNo, PostNo, DongMap, END
         };
 
         /// <summary>

@@ -200,8 +200,8 @@ namespace TRXmodule
         public string TTypeFormat(Char STARTBYTE, string cb_id, string company)
         {
             string tmpstring = "";
-            string co_code = RegistryClass.GGetRegistryKey((int)RegistryClass.RegistryCommandType.TypeNo).Replace(".", "");
-            string post = RegistryClass.GGetRegistryKey((int)RegistryClass.RegistryCommandType.PostNo);
+            string co_code = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TypeNo).Replace(".", "");
+            string post = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PostNo);
 
             StringBuilder bu = new StringBuilder();
             bu.Append(STARTBYTE);
@@ -225,8 +225,8 @@ namespace TRXmodule
         public string BSL_TTypeFormat(Char STARTBYTE, string g_id, string r_id, string company)
         {
             string tmpstring = "";
-            string co_code = RegistryClass.GGetRegistryKey((int)RegistryClass.RegistryCommandType.TypeNo).Replace(".", "");
-            string post = RegistryClass.GGetRegistryKey((int)RegistryClass.RegistryCommandType.PostNo);
+            string co_code = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TypeNo).Replace(".", "");
+            string post = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PostNo);
 
             StringBuilder bu = new StringBuilder();
             bu.Append(STARTBYTE);

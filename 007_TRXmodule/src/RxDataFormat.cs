@@ -16,7 +16,7 @@ namespace TRXmodule
         selreTecDB_Proc.selreTecDB Class_selreTecDB;
         CommonClass COMMONMODULE = new CommonClass();
         int RX_STX = 0;
-        string mapT = RegistryClass.GGetRegistryKey((int)RegistryClass.RegistryCommandType.DongMap);
+        string mapT = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.DongMap);
 
 
         /// <summary>
