@@ -13,6 +13,7 @@ namespace Tests
         public void ListViewItemComparer_SortsOnTheColumnInBothOrders()
         {
             ListView lv = new ListView();
+            lv.CreateControl();
             foreach (string[] row in new[] { new[] { "1", "b" }, new[] { "2", "c" }, new[] { "3", "a" } })
                 lv.Items.Add(new ListViewItem(row));
 
