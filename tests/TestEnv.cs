@@ -45,11 +45,10 @@ namespace Tests
 
             string dll = Directory.GetFiles(Path.Combine(Root, "stubs/SqlServerStandIn/bin"), "SqlServerStandIn.dll", SearchOption.AllDirectories).First();
             server = Process.Start(new ProcessStartInfo("dotnet",
-                string.Format("\"{0}\" --port {1} --db \"{2}\" --schema \"{3}\"", dll, Port, Path.Combine(Dir, "db.sqlite"), Path.Combine(Root, "db/schema.sql")))
+                string.Format("\"{0}\" --port {1} --db \"{2}\" --schema \"{3}\" --parent {4}", dll, Port, Path.Combine(Dir, "db.sqlite"), Path.Combine(Root, "db/schema.sql"), Process.GetCurrentProcess().Id))
             { UseShellExecute = false, RedirectStandardOutput = true });
             string line;
             while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
         }
 
         /// <summary>Connection string of the stand-in, the same the programs build from the registry.</summary>
