@@ -9,7 +9,7 @@ dotnet build "$ROOT/StreetLight.slnx" -v q -nologo
 
 mkdir -p "$RUN/install/REQ"
 [ -d "$RUN/registry" ] || cp -r "$ROOT/settings/registry" "$RUN/registry"
-for exe in ILGClientProc i_LightSMS; do
+for exe in i_LightSMS; do
     cp "$ROOT"/stubs/$exe/bin/Debug/net48/$exe.exe "$RUN/install/"
 done
 
@@ -26,6 +26,9 @@ XVFB=""
 case "${1:-main}" in
     main)     cd "$RUN/install" && $XVFB mono "$ROOT/003_iEvteTec2013/bin/Debug/net48/i-EvteTec 2013.exe" ;;
     settings) $XVFB mono "$ROOT/006_SystemEnvInfo/bin/Debug/net48/SystemEnvInfo.exe" ;;
-    example)  mono "$ROOT/examples/TRXExample/bin/Debug/net48/TRXExample.exe" ;;
+    example)  (cd "$RUN/install" && exec mono i_LightSMS.exe SELRETEC) & SMS=$!
+              trap 'kill $SERVER $SMS 2>/dev/null' EXIT
+              $XVFB mono "$ROOT/examples/TRXExample/bin/Debug/net48/TRXExample.exe"
+              cat "$RUN/install/i_LightSMS.log" ;;
     *) echo "usage: $0 main | settings | example" >&2; exit 2 ;;
 esac

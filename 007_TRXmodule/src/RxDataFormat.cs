@@ -160,9 +160,10 @@ namespace TRXmodule
                         {
                             // Every entry consumes two characters either way; when the second one
                             // is not decoded, ",0" is appended instead.
-                            RxFormatArray.DJSCAN_STATUS[i][j] = cheksta(ExtractString(tmpstr, 1));//16
-                            //200+ DC/AC Value(상위 비트가 True이면 뒷자리에 DC쓰고 DC수치 읽기)
-                            if ((RxFormatArray.DJSCAN_STATUS[i][j][0] & 0x40) == 0x40)
+                            string sta = ExtractString(tmpstr, 1);
+                            RxFormatArray.DJSCAN_STATUS[i][j] = cheksta(sta);//16
+                            //200+ DC/AC Value(수신 문자의 상위 비트 0x40이 True이면 뒷자리에 DC쓰고 DC수치 읽기)
+                            if ((sta[0] & 0x40) == 0x40)
                             {
                                 RxFormatArray.DJSCAN_STATUS[i][j] += "," + cheksta(ExtractString(tmpstr, 1));
                             }
@@ -390,7 +391,7 @@ namespace TRXmodule
 
         /// <summary>
         /// Example: company "7", cb_id "12", opercmd 3, wait 5, empty line and pole gives
-        /// "G00700012B300503333" followed by CRLF; opercmd appears both after 'B' and at the end.
+        /// "G00700012B30050333" followed by CRLF; opercmd appears both after 'B' and at the end.
         /// </summary>
         public string BTypeFormat(string cb_id, string pole_id, string cbline_id, int opercmd, decimal numericUpDown_TXDaeGi, string company)
         {
