@@ -80,7 +80,10 @@ CREATE TABLE CB_Info (
     NB_USIM_NUM nvarchar(100),
     NB_Company nvarchar(100),
     Lux_id nvarchar(100),
-    QR_ID nvarchar(100)
+    QR_ID nvarchar(100),
+    InstallCO nvarchar(100),
+    InstallPart nvarchar(100),
+    InstallTel nvarchar(100)
 );
 
 CREATE TABLE Env_Info (
@@ -156,6 +159,24 @@ CREATE TABLE EventList (
     ValRxVolt nvarchar(100)
 );
 
+CREATE TABLE IOT_Spole_Eventlist (
+    [index] int IDENTITY(1,1) PRIMARY KEY,
+    servicetype nvarchar(100),
+    Event_type nvarchar(100),
+    subtype nvarchar(100),
+    Event_time nvarchar(100),
+    ID nvarchar(100),
+    pole_status nvarchar(100),
+    Sensor1 bit,
+    Sensor2 bit,
+    Sensor3 bit,
+    Sensor4 bit,
+    Sensor5 bit,
+    Sensor6 bit,
+    Sensor7 bit,
+    Event_Memo nvarchar(1000)
+);
+
 CREATE TABLE TRXEvent (
     [Index] int IDENTITY(1,1) PRIMARY KEY,
     Event_Time nvarchar(100),
@@ -177,6 +198,21 @@ CREATE TABLE AS_Info (
     AS_Result nvarchar(1000),
     AS_Result_Time nvarchar(100),
     HP nvarchar(100)
+);
+
+CREATE TABLE AS_CO (
+    CO_NAME nvarchar(100),
+    PART_NAME nvarchar(100),
+    HP_TEL nvarchar(100)
+);
+
+CREATE TABLE Equipment_history (
+    [index] int IDENTITY(1,1) PRIMARY KEY,
+    history_number nvarchar(100),
+    KINDS nvarchar(100),
+    ID nvarchar(100),
+    InsertDate nvarchar(100),
+    Memo nvarchar(1000)
 );
 
 CREATE TABLE SMS_Message (
@@ -205,6 +241,20 @@ CREATE TABLE SMSList (
     SMS_Type nvarchar(100),
     SMS_Content nvarchar(1000),
     SMS_Users nvarchar(1000)
+);
+
+CREATE TABLE POLE_TABLE (
+    POLE_ID nvarchar(100),
+    CB_ID nvarchar(100),
+    POLESCAN int,
+    Lamp_A_Status int,
+    Lamp_B_Status int,
+    PoleName nvarchar(100),
+    InstallDate nvarchar(100),
+    RST nvarchar(100),
+    CBLINE_ID nvarchar(100),
+    POLE_NO nvarchar(100),
+    STATUS nvarchar(100)
 );
 
 CREATE TABLE SPOLE_TABLE (
@@ -236,4 +286,37 @@ CREATE TABLE SPOLE_TABLE (
     Pole_mechanism nvarchar(100),
     QR_ID nvarchar(100),
     SPOLEstatus nvarchar(100)
+);
+
+CREATE TABLE registerlight (
+    KINDS nvarchar(100),
+    ID nvarchar(100),
+    STATUS nvarchar(100)
+);
+
+CREATE TABLE Lux_Collection (
+    Receive_ID nvarchar(100),
+    Device_Time nvarchar(100),
+    Lux nvarchar(100),
+    Receive_Time nvarchar(100)
+);
+
+CREATE TABLE Lux_info (
+    Lux_id nvarchar(100),
+    LuxName nvarchar(100),
+    InstallDate nvarchar(100)
+);
+
+CREATE TABLE cdmacb_info (
+    CB_ID nvarchar(100),
+    Name nvarchar(100),
+    Rcv_Time nvarchar(100)
+);
+
+CREATE TABLE Trash_History (
+    Delete_Date nvarchar(100),
+    Login_ID nvarchar(100),
+    Delete_Type nvarchar(100),
+    Delete_ID nvarchar(100),
+    DetailContent nvarchar(1000)
 );

@@ -59,6 +59,8 @@ namespace SqlServerStandIn
 			string s = Regex.Replace(tsql, @"^\s*GO\s*$", ";", RegexOptions.Multiline | RegexOptions.IgnoreCase);
 			s = Regex.Replace(s, @"\bint\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)\s+(NOT\s+NULL\s+)?PRIMARY\s+KEY",
 				"INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
+			// SQL Server ignores trailing spaces when it compares text with '='.
+			s = Regex.Replace(s, @"\bnvarchar\s*\(\s*(\d+|max)\s*\)", "$0 COLLATE RTRIM", RegexOptions.IgnoreCase);
 			return s;
 		}
 
