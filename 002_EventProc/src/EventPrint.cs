@@ -203,6 +203,11 @@ namespace EventProc
             strQUERY = strQUERY.Replace(strKIND + "()", "");
             strQUERY = strQUERY.Replace("(" + strKIND, "(");
 
+            Class_selreTecDB.selreTecDB_OpenDatabase();
+            Class_selreTecDB.selreTecDB_MultiSelectCommand(DB_Event.TableName, DB_Event.J_ColumnNAMES + ",CB_Info.CBName,CB_Info.InstallPT", "CB_Info", "CB_ID", strQUERY, "EventList.CB_ID ASC, Event_Time DESC");
+            Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
+            Class_selreTecDB.selreTecDB_CloseDatabase();
+
             // Sorting is reset before refilling so that new rows keep their insertion order until
             // a column is clicked.
             ListView_Event_CB.Sorting = SortOrder.None;
@@ -362,6 +367,10 @@ namespace EventProc
                 // 중계기 line 사용시
                 String strHEADSET = String.Format("Relay_ID ASC, Event_Time DESC", new object[0]);
                 plussql = ",BSL_Info.RelayName ";
+                Class_selreTecDB.selreTecDB_OpenDatabase();
+                Class_selreTecDB.selreTecDB_MultiSelectCommand(DB_Event.TableName, DB_Event.J_ColumnNAMES + plussql, "BSL_Info", "RELAY_ID", strQUERY, strHEADSET);
+                Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
+                Class_selreTecDB.selreTecDB_CloseDatabase();
 
                 // Relay mode hides the flasher column (index 2) and gives its room to the period
                 // column (index 6). Flasher mode restores both widths.
@@ -372,6 +381,10 @@ namespace EventProc
             {
                 String strHEADSET = String.Format("SPOLE_ID, Relay_ID ASC, Event_Time DESC", new object[0]);
                 plussql = ",SPOLE_TABLE.InstallPT ";
+                Class_selreTecDB.selreTecDB_OpenDatabase();
+                Class_selreTecDB.selreTecDB_MultiSelectCommand(DB_Event.TableName, DB_Event.J_ColumnNAMES + plussql, "SPOLE_TABLE", "SPOLE_ID", strQUERY, strHEADSET);
+                Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
+                Class_selreTecDB.selreTecDB_CloseDatabase();
                 ListView_Event_BSL.Columns[2].Width = 65;
                 ListView_Event_BSL.Columns[6].Width = 130;
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using selretec;
 using selreTecDB_Proc;
-using CodeVendor.Controls;
 using CommonFunction;
 using PrintableListView;
 using LightControl;

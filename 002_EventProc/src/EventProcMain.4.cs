@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SystemEnvInfo;
 using selreTecDB_Proc;
-using CodeVendor.Controls;
 using PrintableListView;
 using CommonFunction;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using selreTecDB_Proc;
-using LightControlModule;
 using PrintableListView;
 using CommonFunction;
 using System.Drawing.Printing;
@@ -715,12 +714,12 @@ namespace EventProc
                 // hidden.
                 if (this.checkBox_CB_REPORT1.Checked && (lvi.SubItems[25].Text.StartsWith("ALL ON") || lvi.SubItems[25].Text.StartsWith("ALL OFF") || lvi.SubItems[25].Text.StartsWith("강제점등") || lvi.SubItems[25].Text.StartsWith("강제소등"))) continue;
 
-                // Line-fault filtering reads the digits in column 14's text. Because IndexOf must
-                // be greater than 0 here, a match at the very first character does not count.
+                // Line-fault filtering reads the digits in column 14's text. Err1 hides a row
+                // with a "1" or "2" anywhere, the first line included.
                 if (this.checkBox_CBLINE_Err1.Checked)
                 {
-                    if (lvi.SubItems[14].Text.IndexOf("1") > 0 ||
-                        lvi.SubItems[14].Text.IndexOf("2") > 0) { continue; }
+                    if (lvi.SubItems[14].Text.IndexOf("1") >= 0 ||
+                        lvi.SubItems[14].Text.IndexOf("2") >= 0) { continue; }
                 }
                 else
                 {

@@ -76,7 +76,11 @@ namespace SqlServerStandIn
 				{
 					result.Error = raw.sqlite3_errmsg(handle).utf8_to_string();
 					stmt?.Dispose();
-					break;
+					string qualified = result.Error.StartsWith("ambiguous column name") ? QualifyOrderBy(rest) : rest;
+					if (qualified == rest) break;
+					rest = qualified;
+					result.Error = null;
+					continue;
 				}
 				rest = tail;
 				if (stmt == null || stmt.IsInvalid) continue;   // only a comment or a lone ';'
@@ -88,6 +92,22 @@ namespace SqlServerStandIn
 				}
 			}
 			return result;
+		}
+
+		// SQL Server binds a bare ORDER BY name to the select-list column of that name (such as
+		// EventList.RELAY_ID in a join); SQLite calls it ambiguous. Qualifies such names so.
+		static string QualifyOrderBy(string sql)
+		{
+			Match m = Regex.Match(sql, @"^\s*SELECT\s+(.*?)\s+FROM\s.*\sORDER\s+BY\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+			if (!m.Success) return sql;
+			string[] selected = m.Groups[1].Value.Split(',');
+			string orderBy = Regex.Replace(m.Groups[2].Value, @"(?<![\w.])(\w+)(?=\s*(ASC|DESC)?\s*(,|$))", t =>
+			{
+				foreach (string c in selected)
+					if (c.Trim().EndsWith("." + t.Groups[1].Value, StringComparison.OrdinalIgnoreCase)) return c.Trim();
+				return t.Value;
+			}, RegexOptions.IgnoreCase);
+			return sql.Substring(0, m.Groups[2].Index) + orderBy;
 		}
 
 		string Run(sqlite3_stmt stmt, IDictionary<string, object> parameters, out StatementResult st)
