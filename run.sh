@@ -9,7 +9,7 @@ dotnet build "$ROOT/StreetLight.slnx" -v q -nologo
 
 mkdir -p "$RUN/install/REQ"
 [ -d "$RUN/registry" ] || cp -r "$ROOT/settings/registry" "$RUN/registry"
-for exe in i_LightSMS; do
+for exe in ILGClientProc i_LightSMS; do
     cp "$ROOT"/stubs/$exe/bin/Debug/net48/$exe.exe "$RUN/install/"
 done
 
@@ -18,7 +18,8 @@ PORT=$(sed -n 's/.*name="SQLPORT"[^>]*>\([0-9]*\)<.*/\1/p' "$RUN/registry/LocalM
 dotnet "$ROOT/stubs/SqlServerStandIn/bin/Debug/net10.0/SqlServerStandIn.dll" \
     --port "$PORT" --db "$RUN/db.sqlite" --schema "$ROOT/db/schema.sql" > "$RUN/sqlserver.log" 2>&1 &
 SERVER=$!
-trap 'kill $SERVER 2>/dev/null' EXIT
+# ProcessRun can't find its helper programs by name under Mono, so they are stopped here.
+trap 'kill $SERVER 2>/dev/null; pkill -f "ILGClientProc.exe SELRETEC"' EXIT
 until grep -q listening "$RUN/sqlserver.log"; do sleep 0.2; done
 
 XVFB=""
