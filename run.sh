@@ -20,7 +20,7 @@ dotnet "$ROOT/stubs/SqlServerStandIn/bin/Debug/net10.0/SqlServerStandIn.dll" \
 SERVER=$!
 # ProcessRun can't find its helper programs by name under Mono, so they are stopped here.
 trap 'kill $SERVER 2>/dev/null; pkill -f "ILGClientProc.exe SELRETEC"' EXIT
-until grep -q listening "$RUN/sqlserver.log"; do sleep 0.2; done
+until grep -qs listening "$RUN/sqlserver.log"; do sleep 0.2; done
 
 XVFB=""
 [ -n "${DISPLAY:-}" ] || XVFB="xvfb-run -a"
