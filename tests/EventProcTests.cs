@@ -9,6 +9,7 @@ using DocumentFormat.OpenXml.Spreadsheet;
 using EventProc;
 using selretec;
 using Xunit;
+using static Tests.TestEnv;
 
 namespace Tests
 {
@@ -30,16 +31,6 @@ namespace Tests
         public void Dispose()
         {
             RegistryClass.GSaveRegistry(Runmode, oldRunmode);
-        }
-
-        static void Invoke(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         static void Check(object form, params string[] boxes)
@@ -64,11 +55,6 @@ namespace Tests
         static string Relay(string type, string time, string relay, string spole, string memo)
         {
             return Event("ServiceType", "R", "Event_Type", type, "Event_Time", time, "RELAY_ID", relay, "SPOLE_ID", spole, "Event_Memo", memo);
-        }
-
-        static string[][] Rows(ListView lv)
-        {
-            return lv.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
         }
 
         static string[] Column(ListView lv, int col)

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using i_EvteTec_2013;
 using selretec;
 using Xunit;
+using static Tests.TestEnv;
 
 namespace Tests
 {
@@ -17,21 +18,6 @@ namespace Tests
         public MainProgramTests()
         {
             TestEnv.Start();
-        }
-
-        static void Invoke(object target, string method)
-        {
-            target.GetType().GetMethod(method, Any).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, Any).GetValue(target);
-        }
-
-        static string[][] Rows(ListView lv)
-        {
-            return lv.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
         }
 
         static void Select(ListView lv, int index)

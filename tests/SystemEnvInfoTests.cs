@@ -8,22 +8,13 @@ using DocumentFormat.OpenXml.Spreadsheet;
 using selretec;
 using SystemEnvInfo;
 using Xunit;
+using static Tests.TestEnv;
 
 namespace Tests
 {
     public class SystemEnvInfoTests
     {
         public SystemEnvInfoTests() { TestEnv.Start(); }
-
-        static void Invoke(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
 
         static TextBox Box(Network form, RegistryClass.Ilancemode key)
         {

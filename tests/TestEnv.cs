@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -119,6 +120,25 @@ namespace Tests
             }
             return seen;
         }
+
+        /// <summary>Calls a form's event handler (sender null, empty arguments).</summary>
+        public static void Invoke(object target, string method)
+        {
+            target.GetType().GetMethod(method, Any).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        /// <summary>A list's rows, each as the texts of its columns.</summary>
+        public static string[][] Rows(ListView lv)
+        {
+            return lv.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+        }
+
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         static IEnumerable<string> AllText(Control c)
         {
