@@ -81,6 +81,29 @@ namespace Tests
             lv.Items.Cast<ListViewItem>().Single(i => i.Text == index).Selected = true;
         }
 
+        /// <summary>
+        /// Runs the form's print and closes its preview before it is painted: no printer is
+        /// installed here, and a painted preview shows an error box that opens again as it closes.
+        /// </summary>
+        static void Print(Form form)
+        {
+            ClosePreview filter = new ClosePreview();
+            Application.AddMessageFilter(filter);
+            try { Invoke(form, "Prt_ToolStripMenuItem1_Click"); }
+            finally { Application.RemoveMessageFilter(filter); }
+        }
+
+        class ClosePreview : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                PrintPreviewControl preview = System.Windows.Forms.Control.FromHandle(m.HWnd) as PrintPreviewControl;
+                if (m.Msg != 0x000F || preview == null) return false;
+                preview.FindForm().Close();
+                return true;
+            }
+        }
+
         /// <summary>Runs the action; each detail dialog it opens is read (name=value lines) and closed.</summary>
         static List<string[]> DetailDialogs(Action action)
         {
@@ -142,6 +165,13 @@ namespace Tests
                 Check(form, "checkBox_BSL_REPORT");
                 Invoke(form, "BSL_button_Search_Click");
                 Assert.Equal(new[] { new[] { mine, "상태보고", Today + " 08:00:00", "R1", "0", "전원정상" } }, Rows(Field<ListView>(form, "ListView_Event_BSL")));
+
+                // 초기화 clears every filter box of the tab, 정전 included.
+                CheckBox[] filters = All(Field<TabPage>(form, "tabPage_BSL")).OfType<CheckBox>().Where(c => c.Name.StartsWith("checkBox_BSLErr")).ToArray();
+                foreach (CheckBox c in filters) c.Checked = true;
+                Invoke(form, "button_BSL_Init_Click");
+                Assert.Equal(9, filters.Length);
+                Assert.DoesNotContain(filters, c => c.Checked);
             }
         }
 
@@ -162,6 +192,18 @@ namespace Tests
                 string[][] rows = Rows(Field<ListView>(form, "ListView_Event_IS"));
                 Assert.Equal(new[] { "P6", "P2" }, rows.Select(r => r[3]));
                 Assert.Equal(new[] { "상태보고", Today + " 10:06:00", "P6", "상태 6" }, rows[0].Skip(1));
+            }
+
+            // 인쇄 prints the open tab's list on a boxes-and-poles site too.
+            RegistryClass.GSaveRegistry(Runmode, "1");
+            using (EventProcMain form = new EventProcMain(0))
+            {
+                form.Show();
+                OpenTab(form, "tabPage_ISpole");
+                Check(form, "checkBox_IS_REPORT1", "checkBox_IS_3", "checkBox_IS_2");
+                Invoke(form, "ISpole_button_Search_Click");
+                Print(form);
+                Assert.Equal(new[] { "P6", "P2" }, Column(Field<ListView>(form, "m_list"), 3));
             }
         }
 
@@ -262,6 +304,19 @@ namespace Tests
                 Select(Field<ListView>(form, "ListView_Event_CB"), door);
                 List<string> seen = TestEnv.AnswerDialogs(DialogResult.Cancel, () => Invoke(form, "toolStripButton_Order_Click"));
                 Assert.Contains("단말기에 문제[문 열림]", seen.Single());
+                Assert.Contains("분전함 번호", seen.Single());
+            }
+
+            // On a relays-only site the relay tab comes first; its orders are still relay orders.
+            string relay = Relay("상태보고", Today + " 08:00:00", "R1", "0", "전원정상");
+            RegistryClass.GSaveRegistry(Runmode, "2");
+            using (EventProcMain form = new EventProcMain(0))
+            {
+                form.Show();
+                Check(form, "checkBox_BSL_REPORT");
+                Invoke(form, "BSL_button_Search_Click");
+                Select(Field<ListView>(form, "ListView_Event_BSL"), relay);
+                Assert.Contains("중계기 번호", TestEnv.AnswerDialogs(DialogResult.Cancel, () => Invoke(form, "toolStripButton_Order_Click")).Single());
             }
         }
 
@@ -299,6 +354,12 @@ namespace Tests
 
                 Field<RadioButton>(form, "radioButton_S").Checked = true;
                 Assert.Equal(new[] { new[] { flasher, "R1", "S1", "중앙공원", "점등", "상태[정상점등]", Today + " 08:10", "" } }, Rows(list));
+
+                // The printed title follows the relay tab's own daily/weekly choice.
+                OpenTab(form, "tabPage_BSL");
+                Field<RadioButton>(form, "radioButton_R_W").Checked = true;
+                Print(form);
+                Assert.EndsWith("(주보)", Field<PrintableListView.PrintableListView>(form, "m_list").Title);
             }
         }
 

@@ -672,8 +672,8 @@ namespace EventProc
 				if(radioButton_R.Checked == true) pstring = "보안등중계기"; else pstring = "보안등점멸기";
 				m_list.SubTitle = "유형 : " + pstring;
 			}
-			// The daily or weekly title follows radioButton_CB_D on both tabs.
-			if (radioButton_CB_D.Checked == true) // 일보
+			// The daily or weekly title follows the open tab's own choice.
+			if ((this.tabControl_Main.SelectedTab == tabPage_CB ? radioButton_CB_D : radioButton_R_D).Checked == true) // 일보
 			{
 				m_list.Title = String.Format("{0}년{1}월{2}일(일보)", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 			}

@@ -451,6 +451,7 @@ namespace EventProc
 			checkBox_BSLErr6.Checked = false;
 			checkBox_BSLErr7.Checked = false;
 			checkBox_BSLErr8.Checked = false;
+			checkBox_BSLErr9.Checked = false;
 		}
 
 		private void button_CB_Init_Click(object sender, EventArgs e)
@@ -584,30 +585,18 @@ namespace EventProc
 			// FillList only appends, so both lists are emptied first.
 			m_list.Items.Clear();
 			m_list.Columns.Clear();
-			// Registry value "1" or "2" selects the CB or BSL list whatever tab is open. Any other
-			// value follows the tab.
-			if (RegistryClass.GGetRegistryKey(31) == "1")
+			// The list of the open tab is printed.
+			if (tabControl_Main.SelectedTab == tabPage_CB)
 			{
 				FillList(m_list, ListView_Event_CB);
 			}
-			else if (RegistryClass.GGetRegistryKey(31) == "2")
+			else if (tabControl_Main.SelectedTab == tabPage_BSL)
 			{
 				FillList(m_list, ListView_Event_BSL);
 			}
-			else
+			else if (tabControl_Main.SelectedTab == tabPage_ISpole)
 			{
-				if (tabControl_Main.SelectedTab == tabPage_CB)
-				{
-					FillList(m_list, ListView_Event_CB);
-				}
-				else if (tabControl_Main.SelectedTab == tabPage_BSL)
-				{
-					FillList(m_list, ListView_Event_BSL);
-				}
-				else if (tabControl_Main.SelectedTab == tabPage_ISpole)
-				{
-					FillList(m_list, ListView_Event_IS);
-				}
+				FillList(m_list, ListView_Event_IS);
 			}
 			m_list.Title = Text;
 			m_list.FitToPage = true;
@@ -646,7 +635,7 @@ namespace EventProc
 					array[3] = current2.SubItems[5].Text;
 				}
 			}
-			AS_Command aS_Command = new AS_Command(0, array, tabControl_Main.SelectedIndex);
+			AS_Command aS_Command = new AS_Command(0, array, (tabControl_Main.SelectedTab == tabPage_CB) ? 0 : 1);
 			aS_Command.ShowDialog();
 		}
 
