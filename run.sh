@@ -18,8 +18,7 @@ PORT=$(sed -n 's/.*name="SQLPORT"[^>]*>\([0-9]*\)<.*/\1/p' "$RUN/registry/LocalM
 dotnet "$ROOT/stubs/SqlServerStandIn/bin/Debug/net10.0/SqlServerStandIn.dll" \
     --port "$PORT" --db "$RUN/db.sqlite" --schema "$ROOT/db/schema.sql" > "$RUN/sqlserver.log" 2>&1 &
 SERVER=$!
-# ProcessRun can't find its helper programs by name under Mono, so they are stopped here.
-trap 'kill $SERVER 2>/dev/null; pkill -f "ILGClientProc.exe SELRETEC"' EXIT
+trap 'kill $SERVER 2>/dev/null' EXIT
 until grep -qs listening "$RUN/sqlserver.log"; do sleep 0.2; done
 
 XVFB=""
