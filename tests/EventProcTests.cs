@@ -223,6 +223,19 @@ namespace Tests
                 form.Show();
                 Invoke(form, "CB_button_Search_Click");
                 Assert.Equal(new[] { control, setup }, Column(Field<ListView>(form, "ListView_Event_CB"), 0));
+
+                // A ticked command type and a ticked report type both come back.
+                Check(form, "checkBox_CB_SETUP", "checkBox_CB_REPORT1");
+                Invoke(form, "CB_button_Search_Click");
+                Assert.Equal(4, Column(Field<ListView>(form, "ListView_Event_CB"), 0).Length);
+                Assert.DoesNotContain(control, Column(Field<ListView>(form, "ListView_Event_CB"), 0));
+
+                string relaySetup = Relay("설정명령", Today + " 08:00:00", "R1", "0", "설정");
+                string relayReport = Relay("상태보고", Today + " 08:10:00", "R1", "0", "보고");
+                OpenTab(form, "tabPage_BSL");
+                Check(form, "checkBox_BSL_SETUP", "checkBox_BSL_REPORT");
+                Invoke(form, "BSL_button_Search_Click");
+                Assert.Equal(new[] { relayReport, relaySetup }, Column(Field<ListView>(form, "ListView_Event_BSL"), 0));
             }
             using (EventProcMain form = new EventProcMain(2))
             {
@@ -236,7 +249,8 @@ namespace Tests
         public void EventProc_Delete_RemovesTheSelectedEventOnlyWhenConfirmed()
         {
             string keep = Box("상태보고", Today + " 08:00:00", "11", "남김");
-            string gone = Box("상태보고", Today + " 09:00:00", "12", "삭제");
+            // An index past 32767 is deleted by its full value.
+            string gone = Event("[Index]", "40000", "ServiceType", "C", "Event_Type", "상태보고", "Event_Time", Today + " 09:00:00", "CB_ID", "12", "Event_Memo", "삭제");
 
             using (EventProcMain form = new EventProcMain(0))
             {
@@ -360,6 +374,21 @@ namespace Tests
                 Field<RadioButton>(form, "radioButton_R_W").Checked = true;
                 Print(form);
                 Assert.EndsWith("(주보)", Field<PrintableListView.PrintableListView>(form, "m_list").Title);
+            }
+
+            // The scheduled daily run prints the box, relay and flasher reports in turn. No
+            // printer is installed here: each print is noted as it begins, then cancelled.
+            using (EventPrint form = new EventPrint("", 1))
+            {
+                List<string> printed = new List<string>();
+                PrintableListView.PrintableListView list = Field<PrintableListView.PrintableListView>(form, "m_list");
+                Field<System.Drawing.Printing.PrintDocument>(list, "m_doc").BeginPrint += (s, e) =>
+                {
+                    printed.Add(list.SubTitle + ":" + string.Join(",", Column(list, 0)));
+                    e.Cancel = true;
+                };
+                form.Show();
+                Assert.Equal(new[] { "유형 : 가로등:", "유형 : 보안등중계기:" + relay, "유형 : 보안등점멸기:" + flasher }, printed);
             }
         }
 

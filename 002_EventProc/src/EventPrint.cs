@@ -152,19 +152,19 @@ namespace EventProc
             {
                 // The elapsed span is the day count plus the current time of day, so weekago lands
                 // on midnight. For example, a count of 3 at 14:20:05 gives midnight three days
-                // back, and the range starts at 00:00:01 of that day.
+                // back, and the range starts at 00:00:00 of that day.
                 int weekday = COMMONMODULE.TW_DayOfWeekToInt();
                 TimeSpan elapsedSpan = new TimeSpan(weekday, DateTime.Now.Hour,
                    DateTime.Now.Minute, DateTime.Now.Second);
                 DateTime weekago = DateTime.Now.Subtract(elapsedSpan);
 
-                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:01", weekago.Year, weekago.Month, weekago.Day);
+                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:00", weekago.Year, weekago.Month, weekago.Day);
                 strTime2 = String.Format("{0:0000}-{1:00}-{2:00} 23:59:59", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 strQUERY = strQUERY + strKIND + String.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.J_ColumnNameArr[4], strTime1, strTime2);
             }
             else
             {
-                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:01", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:00", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 strTime2 = String.Format("{0:0000}-{1:00}-{2:00} 23:59:59", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 strQUERY = strQUERY + strKIND + String.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.J_ColumnNameArr[4], strTime1, strTime2);
             }
@@ -319,13 +319,13 @@ namespace EventProc
                    DateTime.Now.Minute, DateTime.Now.Second);
                 DateTime weekago = DateTime.Now.Subtract(elapsedSpan);
 
-                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:01", weekago.Year, weekago.Month, weekago.Day); 
+                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:00", weekago.Year, weekago.Month, weekago.Day); 
                 strTime2 = String.Format("{0:0000}-{1:00}-{2:00} 23:59:59", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 strQUERY = strQUERY + strKIND + string.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.J_ColumnNameArr[4], strTime1, strTime2);
             }
             else
             {
-                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:01", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                strTime1 = String.Format("{0:0000}-{1:00}-{2:00} 00:00:00", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 strTime2 = String.Format("{0:0000}-{1:00}-{2:00} 23:59:59", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 strQUERY = strQUERY + strKIND + String.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.J_ColumnNameArr[4], strTime1, strTime2);
             }
@@ -525,6 +525,7 @@ namespace EventProc
 					radioButton_CB_D.Checked = true; // 가로등, 제어기
 					CB_button_Search_Click(sender, e);
 					Prt_ToolStripMenuItem1_Click(sender, e);
+					this.tabControl_Main.SelectedTab = tabPage_BSL; // 보안등 탭에서 인쇄
 					radioButton_R.Checked = true; // 보안등, 중계기
 					radioButton_R_D.Checked = true;
 					BSL_button_Search_Click(sender, e);
@@ -544,6 +545,7 @@ namespace EventProc
 					radioButton_CB_W.Checked = true; // 가로등, 제어기
 					CB_button_Search_Click(sender, e);
 					Prt_ToolStripMenuItem1_Click(sender, e);
+					this.tabControl_Main.SelectedTab = tabPage_BSL; // 보안등 탭에서 인쇄
 					radioButton_R.Checked = true; // 보안등, 중계기
 					radioButton_R_W.Checked = true;
 					BSL_button_Search_Click(sender, e);
@@ -679,12 +681,12 @@ namespace EventProc
 			}
 			else
 			{
-				// This uses the same week start as the searches. The year comes from the current
-				// date, while the start month and day come from weekago.
+				// This uses the same week start as the searches. The year, month and day of the
+				// start come from weekago.
 				TimeSpan elapsedSpan = new TimeSpan(COMMONMODULE.TW_DayOfWeekToInt(), DateTime.Now.Hour,
 				   DateTime.Now.Minute, DateTime.Now.Second);
 				DateTime weekago = DateTime.Now.Subtract(elapsedSpan);
-				m_list.Title = String.Format("{0}년{1}월{2}일 ~ {3}월{4}일(주보)", DateTime.Now.Year, weekago.Month, weekago.Day, DateTime.Now.Month, DateTime.Now.Day);
+				m_list.Title = String.Format("{0}년{1}월{2}일 ~ {3}월{4}일(주보)", weekago.Year, weekago.Month, weekago.Day, DateTime.Now.Month, DateTime.Now.Day);
 			}
 			m_list.FitToPage = true;
 			// Print Preview only
@@ -714,6 +716,7 @@ namespace EventProc
         {
             SolidBrush sb = new SolidBrush(Color.FromArgb(155, 155, 155));
             MyControl.listView_Common_DrawColumnHeader(sender, e, sb);
+            sb.Dispose();
         }
         #endregion
 

@@ -38,9 +38,9 @@ namespace EventProc
 			if (checkBox_BSL_SearchDate.Checked)
 			{
 				DateTime dateTime = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateF_BSL.Text);
-				// A picked day becomes the range "yyyy-MM-dd 00:00:01" through "yyyy-MM-dd
+				// A picked day becomes the range "yyyy-MM-dd 00:00:00" through "yyyy-MM-dd
 				// 23:59:59", and both ends are inclusive.
-				string text3 = string.Format("{0:0000}-{1:00}-{2:00} 00:00:01", dateTime.Year, dateTime.Month, dateTime.Day);
+				string text3 = string.Format("{0:0000}-{1:00}-{2:00} 00:00:00", dateTime.Year, dateTime.Month, dateTime.Day);
 				DateTime dateTime2 = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateT_BSL.Text);
 				string text4 = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", dateTime2.Year, dateTime2.Month, dateTime2.Day);
 				empty += text;
@@ -59,11 +59,11 @@ namespace EventProc
 			empty += (checkBox_BSL_SETUP.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '설정명령'") : "");
 			empty += (checkBox_BSL_CMD.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '제어명령'") : "");
 			empty += (checkBox_BSL_TEST.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '점검명령'") : "");
+			// Operating-state mode AND's the report exclusion inside the command group; the
+			// report group below is OR'd in the same group.
 			if (G_type == 1)
 			{
-				empty += ")";
 				empty += text;
-				empty += "(";
 				empty += "(";
 				empty += DB_Event.ColumnNameArr[2] + " <> '상태보고'";
 				empty += text;
@@ -427,7 +427,7 @@ namespace EventProc
 			checkBox_BSL_SearchDate.Checked = true;
 			// Now minus 23:59:59 falls on the previous day, unless the time is 23:59:59 or later.
 			// At 10:00 it gives the previous day at 10:00:01, and the search then starts at
-			// 00:00:01 of that day. Only the from-date is reset.
+			// 00:00:00 of that day. Only the from-date is reset.
 			TimeSpan value = new TimeSpan(23, 59, 59);
 			dateTimePicker_DateF_BSL.Value = DateTime.Now.Subtract(value);
 			checkBox_BSL_SETUP.Checked = false;
@@ -659,6 +659,7 @@ namespace EventProc
 		{
 			SolidBrush brush = new SolidBrush(Color.FromArgb(155, 155, 155));
 			MyControl.listView_Common_DrawColumnHeader(sender, e, brush);
+			brush.Dispose();
 		}
 
 		private void checkBox_CBLINE_Err1_CheckedChanged(object sender, EventArgs e)

@@ -55,9 +55,9 @@ namespace EventProc
 				//검색 시작 날짜
 				DateTime converttime;
 				converttime = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateF_IS.Text);
-				// The day picked expands to run from 00:00:01 on the first day to 23:59:59 on the
+				// The day picked expands to run from 00:00:00 on the first day to 23:59:59 on the
 				// last day.
-				string s_DateF = string.Format("{0:0000}-{1:00}-{2:00} 00:00:01", converttime.Year, converttime.Month, converttime.Day);
+				string s_DateF = string.Format("{0:0000}-{1:00}-{2:00} 00:00:00", converttime.Year, converttime.Month, converttime.Day);
 				//검색 끝 날짜
 				converttime = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateT_IS.Text);
 				string s_DateT = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", converttime.Year, converttime.Month, converttime.Day);
@@ -388,6 +388,7 @@ namespace EventProc
 				int  no = int.Parse(lvi.SubItems[0].Text);
 				ISpole_sub_event frm = new ISpole_sub_event(formtype, no, strMemo);
 				frm.ShowDialog();
+				frm.Dispose();
 			}
 		}
 
@@ -426,6 +427,7 @@ namespace EventProc
 			{
 				EventStatus frm = new EventStatus(lvi.SubItems[0].Text);
 				frm.ShowDialog();
+				frm.Dispose();
 			}
 		}
 

@@ -538,9 +538,9 @@ namespace EventProc
             if (this.checkBox_CB_SearchDate.Checked)
             {
                 DateTime from = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateF_CB.Text);
-                // The range runs from 00:00:01 on the from-day to 23:59:59 on the to-day. The
+                // The range runs from 00:00:00 on the from-day to 23:59:59 on the to-day. The
                 // range is inclusive, and only the date part of each picker is used.
-                string fromdate = string.Format("{0:0000}-{1:00}-{2:00} 00:00:01", from.Year, from.Month, from.Day);
+                string fromdate = string.Format("{0:0000}-{1:00}-{2:00} 00:00:00", from.Year, from.Month, from.Day);
 
                 DateTime to = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateT_CB.Text);
                 string todate = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", to.Year, to.Month, to.Day);
@@ -571,10 +571,11 @@ namespace EventProc
             //운전상태인 경우, 리포트는 제외
             if (this.G_type == 1)
             {
-                // In operating-state mode, the command group is closed and a second group is
-                // opened. That group excludes the three report types, so reports only appear
-                // through the report branch below.
-                TblFilter = TblFilter + ")" + and + "(";
+                // In operating-state mode, a term excluding the three report types is AND'd
+                // inside the command group. With command types ticked it changes nothing; with
+                // none it keeps every other row. Reports only appear through the report branch
+                // below, OR'd in the same group.
+                TblFilter += and;
                 TblFilter += "(";
                 TblFilter = TblFilter + DB_Event.ColumnNameArr[2] + " <> '상태보고'";
                 TblFilter += and;
