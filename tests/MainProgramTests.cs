@@ -183,6 +183,13 @@ namespace Tests
                     TestEnv.Query("SELECT POLE_ID, STATUS, Lamp_A_Status, Lamp_B_Status FROM POLE_TABLE ORDER BY POLE_ID"));
                 Assert.Equal(new[] { "", "E" }, TestEnv.Query("SELECT STATUS FROM registerlight ORDER BY ID").Select(r => r[0]));
                 Assert.Empty(poles.Items);
+
+                // The second reset changes just the poles it listed: a lit pole, not a dark one.
+                TestEnv.Exec("INSERT INTO POLE_TABLE (POLE_ID, POLESCAN, Lamp_A_Status, Lamp_B_Status, STATUS) VALUES ('P3', 0, 0, 0, 'E')");
+                TestEnv.Exec("INSERT INTO POLE_TABLE (POLE_ID, POLESCAN, Lamp_A_Status, Lamp_B_Status, STATUS) VALUES ('P4', 0, 0, 1, 'E')");
+                TestEnv.AnswerDialogs(DialogResult.Yes, () => Invoke(form, "button_Pole_Status_Clear2_Click"));
+                Assert.Equal(new[] { new[] { "P3", "E", "0", "0" }, new[] { "P4", "", "0", "0" } },
+                    TestEnv.Query("SELECT POLE_ID, STATUS, Lamp_A_Status, Lamp_B_Status FROM POLE_TABLE WHERE POLE_ID > 'P2' ORDER BY POLE_ID"));
             }
         }
 

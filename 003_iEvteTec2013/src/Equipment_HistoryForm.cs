@@ -362,6 +362,7 @@ namespace i_EvteTec_2013
                 }
                 catch (Exception)
                 {
+                    CAutoClosingMessageBox.Show("삭제되지 않았습니다. ", "실패", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }

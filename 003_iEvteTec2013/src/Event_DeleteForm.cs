@@ -441,10 +441,9 @@ namespace i_EvteTec_2013
                     }
                     Class_selreTecDB.selreTecDB_CloseDatabase();
 
-                    // From here on, pole_table is updated with the POLESCAN = '0' condition, the
-                    // same as in Pole_Status_Clear.
+                    // pole_table is updated with the same condition that listed the poles, so
+                    // the confirmed count is the set that changes.
                     pole_table = "pole_table";
-                    pole_whereQuery = "POLESCAN = '0'";
 
                     StringBuilder setQueryStr = new StringBuilder();
                     setQueryStr.Append("STATUS = '");

@@ -37,9 +37,9 @@ namespace i_EvteTec_2013
             string uiFieldStr = "Receive_ID, Receive_ID, Device_Time, Lux, Receive_Time ";
 
             string uiWhereStr = "";
-            // The pickers' time parts are ignored. The range runs from 00:00:01 on the start day
+            // The pickers' time parts are ignored. The range runs from 00:00:00 on the start day
             // to 23:59:59 on the end day, as text compared against Device_Time.
-            string iSelectDateStr = string.Format("{0:0000}-{1:00}-{2:00} 00:00:01", dateTimePicker_Start.Value.Year, dateTimePicker_Start.Value.Month, dateTimePicker_Start.Value.Day);
+            string iSelectDateStr = string.Format("{0:0000}-{1:00}-{2:00} 00:00:00", dateTimePicker_Start.Value.Year, dateTimePicker_Start.Value.Month, dateTimePicker_Start.Value.Day);
             string iSelectDateStr2 = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", dateTimePicker_End.Value.Year, dateTimePicker_End.Value.Month, dateTimePicker_End.Value.Day);
 
             uiWhereStr = string.Format("({0} >= '{1}' AND {0} <= '{2}')", "Device_Time", iSelectDateStr, iSelectDateStr2);

@@ -155,7 +155,7 @@ namespace i_EvteTec_2013
 
         /// <summary>
         /// Keeps the newest instance by start time and kills the rest. A true mode kills that one
-        /// too. An empty list does nothing.
+        /// too. An empty list does nothing. An instance that exits meanwhile is passed over.
         /// </summary>
         private static void KillProcess(bool mode, string procname)
         {
@@ -168,19 +168,23 @@ namespace i_EvteTec_2013
                 {
                     p2 = TempProc;
                 }
-                if (p2.StartTime < TempProc.StartTime)
+                try
                 {
-                    p2 = TempProc;
+                    if (p2.StartTime < TempProc.StartTime)
+                    {
+                        p2 = TempProc;
+                    }
                 }
+                catch (SystemException) { }
             }
             foreach (Process TempProc in p)
             {
                 if (TempProc != p2)
                 {
-                    TempProc.Kill();
+                    try { TempProc.Kill(); } catch (SystemException) { }
                 }
             }
-            if (mode && p2 != null) p2.Kill();
+            if (mode && p2 != null) try { p2.Kill(); } catch (SystemException) { }
         }
 
         private static void ClearProcess(bool mode)
