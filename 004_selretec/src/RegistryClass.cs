@@ -69,6 +69,7 @@ namespace selretec
                 for (int i = 0; i < Maxi; i++)
                     REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + i)).ToString(), ""));
                 
+                ireg.Close();
                 bitFlag = true;
             }
         }

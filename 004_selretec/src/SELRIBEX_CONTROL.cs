@@ -61,7 +61,6 @@ namespace selretec
                 if (e.Index == tabs.SelectedIndex)
                 {
                     strTabFont = new Font(e.Font, FontStyle.Bold);
-                    strTabFont = new Font(e.Font, FontStyle.Bold);
                     BackFillColor = new SolidBrush(Color.FromArgb(64, 128, 160));
                     TextColor = Brushes.White;
                 }
