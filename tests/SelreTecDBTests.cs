@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using CommonFunction;
 using selreTecDB_Proc;
@@ -31,8 +32,10 @@ namespace Tests
         {
             db.selreTecDB_OpenDatabase();
             Assert.Equal("", db.selreTecDB_InsertCommand("SMS_Message", "Type,Event01,Event02", "'가로등', True, False"));
-            Assert.Equal("", db.selreTecDB_InsertCommand("SMS_Message", "Type,Event01", "'보안등', False"));
+            Assert.Equal("", db.selreTecDB_InsertCommand("SMS_Message", "Type,Event01,Message", "'보안등', False, 'True 또는 False'"));
             db.selreTecDB_CloseDatabase();
+            // Only the bare words become 1 and 0: quoted text is stored as written.
+            Assert.Equal("True 또는 False", Select("Type = '보안등'").Items[0].SubItems[3].Text);
 
             ListView lv = Select("Type = '가로등'");
             Assert.Single(lv.Items);
@@ -72,6 +75,27 @@ namespace Tests
 
             ListViewItem row = Select("Event03 = True").Items[0];
             Assert.Equal("it's 1", row.SubItems[3].Text);
+        }
+
+        [Fact]
+        public void PagedSelect_GivesTheRowsAfterTheSkippedOnes()
+        {
+            for (int i = 1; i <= 5; i++) TestEnv.Exec("INSERT INTO SMS_Message (Type) VALUES (@p0)", "T" + i);
+
+            ListView lv = new ListView();
+            db.selreTecDB_OpenDatabase();
+            Assert.Equal("", db.selreTecDB_SelectCommand("SMS_Message", 2, 2, "Type", "Type <> 'T3'", "Type DESC"));
+            db.selreTecDB_DisplayList(lv, 0);
+            db.selreTecDB_CloseDatabase();
+            Assert.Equal(new[] { "T4", "T2" }, lv.Items.Cast<ListViewItem>().Select(i => i.Text));
+        }
+
+        [Fact]
+        public void MakeDBFieldFormat_WritesNumbersWhole()
+        {
+            Assert.Equal(" 40000,", db.MakeDBFieldFormat("40000", false, false));
+            Assert.Equal(" 2.5", db.MakeDBFieldFormat("2.5", false, true));
+            Assert.Equal("'it''s'", db.MakeDBFieldFormat("it's", true, true));
         }
 
         [Fact]

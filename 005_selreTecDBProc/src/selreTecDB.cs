@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Data.OleDb;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
@@ -22,7 +23,7 @@ namespace selreTecDB_Proc
 	
 	public class selreTecDB 
 	{
-		static bool				ProcessingDBType	=	true;
+		bool				ProcessingDBType	=	true;
 
 		private	GenericOLEDBClass			Local_dbAccess;
 		private	MSSQLOLEDBClass				Server_dbAccess;
@@ -286,6 +287,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_SelectCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -326,6 +328,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_SelectCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -370,6 +373,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_SelectCommandA]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -419,6 +423,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_SelectCommandA]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -441,12 +446,10 @@ namespace selreTecDB_Proc
 				if( !String.IsNullOrEmpty( wherecmd ) )
 				{
 					buf.Append( wherecmd );
-					buf.Append( " AND NOT IN ( " );
+					buf.Append( " AND " );
 				}
-				else
-				{
-					buf.Append(" NOT IN ( ");
-				}
+				buf.Append( Selection );
+				buf.Append( " NOT IN ( " );
 				buf.Append( "SELECT " );
 				buf.AppendFormat( "TOP {0} ", startNO-1 );
 				buf.Append( Selection );
@@ -456,6 +459,11 @@ namespace selreTecDB_Proc
 				{
 					buf.Append( " WHERE " );
 					buf.Append( wherecmd );
+				}
+				if( !String.IsNullOrEmpty( ordercmd ) )
+				{
+					buf.Append( " ORDER BY " );
+					buf.Append( ordercmd );
 				}
 				buf.Append( " ) " );
 
@@ -481,6 +489,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_SelectCommandA]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -526,6 +535,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_MultiSelectCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -553,8 +563,11 @@ namespace selreTecDB_Proc
 				buf.Append( jointable );
 				buf.Append( "." );
 				buf.Append( keywd );
-				buf.Append( " WHERE " );
-				buf.Append( wherecmd );
+				if( !String.IsNullOrEmpty( wherecmd ) )
+				{
+					buf.Append( " WHERE " );
+					buf.Append( wherecmd );
+				}
 				if( !String.IsNullOrEmpty( ordercmd ) )
 				{
 					buf.Append( " ORDER BY " );
@@ -578,6 +591,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_MultiSelectCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 
 			return	errmsg;
@@ -619,6 +633,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_DeleteCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 			return	errmsg;
 		}
@@ -658,6 +673,7 @@ namespace selreTecDB_Proc
 					catch( Exception e )
 					{
 						CAutoClosingMessageBox.Show( e.ToString() ?? "", "" );
+						errmsg	=	e.Message;
 					}
 				}
 				else
@@ -672,6 +688,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_UpdateCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 			return	errmsg;
 		}
@@ -718,6 +735,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_InsertCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 			return	errmsg;
 		}
@@ -762,6 +780,7 @@ namespace selreTecDB_Proc
 			catch( SystemException e )
 			{
 				CAutoClosingMessageBox.Show( "[selreTecDB_InsertCommand]" + e.ToString(), "" );
+				errmsg	=	e.Message;
 			}
 			return	errmsg;
 		}
@@ -778,7 +797,7 @@ namespace selreTecDB_Proc
 			else
 			{
 				buf.Append( " " );
-				buf.Append( Convert.ToInt16( fieldval ) );
+				buf.Append( Convert.ToDecimal( fieldval ) );
 			}
 			if( type )	buf.Append( "'" );
 			if( !end )	buf.Append( "," );
@@ -786,10 +805,12 @@ namespace selreTecDB_Proc
 			return	buf.ToString();
 		}
 
+		// The bare words True and False (bool.ToString() in the SQL) become 1 and 0; quoted
+		// text is left as it is.
 		public string COMM_REPLACE_01( string command_str )
 		{
-			command_str		=	command_str.Replace( "True", "1" );
-			command_str		=	command_str.Replace( "False", "0" );
+			command_str		=	Regex.Replace( command_str, @"'(?:[^']|'')*'|\bTrue\b|\bFalse\b",
+				m => m.Value == "True" ? "1" : ( m.Value == "False" ? "0" : m.Value ) );
 
 			return command_str;
 		}
@@ -824,7 +845,7 @@ namespace selreTecDB_Proc
 			}
 			finally
 			{
-				connection.Close();            // always make sure to close database connection
+				if( connection != null )	connection.Close();            // always make sure to close database connection
 			}
 			return	rtnval;
 		}
@@ -861,7 +882,7 @@ namespace selreTecDB_Proc
 			}
 			finally
 			{
-				connection.Close();            // always make sure to close database connection
+				if( connection != null )	connection.Close();            // always make sure to close database connection
 			}
 			return	rtnval;
 		}
@@ -899,7 +920,7 @@ namespace selreTecDB_Proc
 			}
 			finally
 			{
-				connection.Close();            // always make sure to close database connection
+				if( connection != null )	connection.Close();            // always make sure to close database connection
 			}
 			return	rtnval;
 		}
@@ -924,7 +945,7 @@ namespace selreTecDB_Proc
 			}
 			finally
 			{
-				connection.Close();            // always make sure to close database connection
+				if( connection != null )	connection.Close();            // always make sure to close database connection
 			}
 			return	rtnval;
 		}

@@ -69,7 +69,7 @@ namespace SqlServerStandIn
 		public BatchResult Execute(string sql, IDictionary<string, object> parameters)
 		{
 			var result = new BatchResult();
-			string rest = sql;
+			string rest = TranslateTop(sql);
 			while (!string.IsNullOrWhiteSpace(rest))
 			{
 				if (raw.sqlite3_prepare_v2(handle, rest, out sqlite3_stmt stmt, out string tail) != raw.SQLITE_OK)
@@ -92,6 +92,29 @@ namespace SqlServerStandIn
 				}
 			}
 			return result;
+		}
+
+		// SQL Server's SELECT TOP n becomes SQLite's LIMIT n at the end of that SELECT: the
+		// parenthesis that closes its subquery, or the end of the statement.
+		static string TranslateTop(string sql)
+		{
+			Match m;
+			while ((m = Regex.Match(sql, @"\bSELECT\s+TOP\s+(\d+)\s", RegexOptions.IgnoreCase)).Success)
+			{
+				int depth = 0, end = m.Index + m.Length;
+				bool quoted = false;
+				for (; end < sql.Length; end++)
+				{
+					char c = sql[end];
+					if (c == '\'') quoted = !quoted;
+					else if (quoted) continue;
+					else if (c == '(') depth++;
+					else if ((c == ')' && depth-- == 0) || (c == ';' && depth == 0)) break;
+				}
+				sql = sql.Substring(0, m.Index) + "SELECT " + sql.Substring(m.Index + m.Length, end - m.Index - m.Length)
+					+ " LIMIT " + m.Groups[1].Value + sql.Substring(end);
+			}
+			return sql;
 		}
 
 		// SQL Server binds a bare ORDER BY name to the select-list column of that name (such as
