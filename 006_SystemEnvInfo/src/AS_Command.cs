@@ -223,7 +223,7 @@ namespace SystemEnvInfo
 	                // A memo containing the 통보 marker is shown without it, sets sendState to the
 	                // marker and disables smsSnd. A memo without the marker clears sendState and
 	                // enables smsSnd.
-	                if (tmp.IndexOf("통보") > 0)
+	                if (tmp.IndexOf("통보") >= 0)
 	                {
 	                    textBox_Content.Text = tmp.Replace("통보", "");
 	                    sendState.Text = "통보";
@@ -427,6 +427,11 @@ namespace SystemEnvInfo
             Class_selreTecDB.selreTecDB_OpenDatabase();
             strReturnErr = Class_selreTecDB.selreTecDB_InsertCommand(strTable, History_Colum, History_Values);
             Class_selreTecDB.selreTecDB_CloseDatabase();
+
+            if (!string.IsNullOrEmpty(strReturnErr))
+            {
+                CommonClass.DBMessageBox_Show(strReturnErr, "DB Error");
+            }
         }
 
         //접수완료
@@ -487,6 +492,11 @@ namespace SystemEnvInfo
             Class_selreTecDB.selreTecDB_OpenDatabase();
             strReturnErr = Class_selreTecDB.selreTecDB_InsertCommand(strTable, History_Colum, History_Values);
             Class_selreTecDB.selreTecDB_CloseDatabase();
+
+            if (!string.IsNullOrEmpty(strReturnErr))
+            {
+                CommonClass.DBMessageBox_Show(strReturnErr, "DB Error");
+            }
         }
 
 		/// <summary>
