@@ -119,7 +119,8 @@ namespace Tests
         {
             TestEnv.Clear("SMSList", "SMS_Message");
             TestEnv.Exec("INSERT INTO SMS_Message (Type, UserList, Event01, Event02) VALUES (@p0, @p1, @p2, @p3)", "A", "kim,0101", true, false);
-            TestEnv.Exec("INSERT INTO SMS_Message (Type, UserList, Event01, Event02) VALUES (@p0, @p1, @p2, @p3)", "B", "park,0103!choi,0104", false, true);
+            // B's list ends with a separator, which adds no user.
+            TestEnv.Exec("INSERT INTO SMS_Message (Type, UserList, Event01, Event02) VALUES (@p0, @p1, @p2, @p3)", "B", "park,0103!choi,0104!", false, true);
 
             using (TRXmoduleSmsPort sms = new TRXmoduleSmsPort())
             {

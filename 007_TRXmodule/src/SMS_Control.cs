@@ -60,7 +60,8 @@ namespace TRXmodule
             Class_selreTecDB.selreTecDB_CloseDatabase();
             i = 0;
             // Results come back as alternating pairs, the first and second comma parts of each
-            // '!'-separated entry, ended by "". The fixed size of 100 holds at most 49 pairs.
+            // '!'-separated entry, ended by "". The array starts at 100 and doubles when full; an
+            // entry without a comma is passed over.
             retstr = new string[100];
             retstr.Initialize();
             foreach (System.Windows.Forms.ListViewItem vi in listView_Temp.Items)
@@ -69,8 +70,9 @@ namespace TRXmodule
                 foreach (var telinfo in t1)
                 {
                     string[] oneinfo = telinfo.Trim().Split(Tokens);
-                    if (oneinfo[0] != null)
+                    if (oneinfo.Length > 1)
                     {
+                        if (i + 2 >= retstr.Length) Array.Resize(ref retstr, retstr.Length * 2);
                         retstr[i++] = oneinfo[0];
                         retstr[i++] = oneinfo[1];
                     }
@@ -162,28 +164,29 @@ namespace TRXmodule
             bool retval = true;
 
             StringBuilder COLUMN = new StringBuilder();
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[1]); //TX_TIME
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[1]); //TXUser
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[2]); //TYPE
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[2]); //SMS_Time
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[3]); //DATA
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[3]); //SMS_Type
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[4]); //GATEWAY
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[4]); //SMS_Content
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[5]); //ETC
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[5]); //SMS_Users
             string COLUMN_TEXT = COLUMN.ToString();
 
 
             StringBuilder VALUES = new StringBuilder();
-            // Local time as yyyy-MM-dd HH:mm:ss, e.g. "2024-03-05 09:07:02"; each DateTime.Now
-            // call reads the clock separately.
+            // Local time as yyyy-MM-dd HH:mm:ss, e.g. "2024-03-05 09:07:02", from one reading
+            // of the clock.
+            DateTime now = DateTime.Now;
             string datestr = String.Format("{0:D4}-{1:D2}-{2:D2} {3:D2}:{4:D2}:{5:D2}",
-                                                       DateTime.Now.Year,
-                                                       DateTime.Now.Month,
-                                                       DateTime.Now.Day,
-                                                       DateTime.Now.Hour,
-                                                       DateTime.Now.Minute,
-                                                       DateTime.Now.Second
+                                                       now.Year,
+                                                       now.Month,
+                                                       now.Day,
+                                                       now.Hour,
+                                                       now.Minute,
+                                                       now.Second
                                                 );
 
             VALUES.Append("'");
