@@ -24,8 +24,8 @@ until grep -qs listening "$RUN/sqlserver.log"; do sleep 0.2; done
 XVFB=""
 [ -n "${DISPLAY:-}" ] || XVFB="xvfb-run -a"
 case "${1:-main}" in
-    main)     cd "$RUN/install" && $XVFB mono "$ROOT/003_iEvteTec2013/bin/Debug/net48/i-EvteTec 2013.exe" ;;
-    settings) $XVFB mono "$ROOT/006_SystemEnvInfo/bin/Debug/net48/SystemEnvInfo.exe" ;;
+    main)     cd "$RUN/install" && $XVFB mono "$ROOT/i_EvteTec_2013/bin/Debug/net48/i-EvteTec 2013.exe" ;;
+    settings) $XVFB mono "$ROOT/SystemEnvInfo/bin/Debug/net48/SystemEnvInfo.exe" ;;
     example)  (cd "$RUN/install" && exec mono i_LightSMS.exe SELRETEC) & SMS=$!
               trap 'kill $SERVER $SMS 2>/dev/null' EXIT
               $XVFB mono "$ROOT/examples/TRXExample/bin/Debug/net48/TRXExample.exe"
