@@ -42,14 +42,13 @@ namespace selretec
         public RegistryClass()
         {
             int Maxi = (int)Ilancemode.END + 1;
-            Ilancemode il = Ilancemode.SELRETEC;
 
             //LocalMachine.CreateSubKey("Software")를 하지 않으면 레지 제대로 수행 못한다. OS 따라 불완전히 동작하는데 영향주니 꼭 추가해주자.
             ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
 
-            // SELRETEC is 0, so il + i is i. Missing values load as "".
+            // Slot i loads the value named by the enum member at position i. Missing values load as "".
             for (int i = 0; i < Maxi; i++)
-                REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + i)).ToString(), ""));
+                REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)i).ToString(), ""));
 
             // The InstallDir slot comes from the value "Install Directory", not from a value named
             // InstallDir.
@@ -62,12 +61,10 @@ namespace selretec
             // static methods test bitFlag.
             if (REG_BUFF[(int)Ilancemode.InstallDir].Equals(""))
             {
-                il = Ilancemode.SELRETEC;
-
                 ireg = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_TOTAL");
 
                 for (int i = 0; i < Maxi; i++)
-                    REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + i)).ToString(), ""));
+                    REG_BUFF[i] = Convert.ToString(ireg.GetValue(((Ilancemode)i).ToString(), ""));
                 
                 ireg.Close();
                 bitFlag = true;
@@ -78,15 +75,14 @@ namespace selretec
         /// Returns the cached value without reading the registry. An index outside 0..END throws
         /// IndexOutOfRangeException.
         /// </summary>
-        public static string GGetRegistryKey(int ketwd)
+        public static string GGetRegistryKey(int keyword)
         {
-            return REG_BUFF[ketwd];
+            return REG_BUFF[keyword];
         }
 
         // Registry Key 변경
         public static void GSaveRegistry(int keyword, String keyval)
         {
-            Ilancemode il = Ilancemode.SELRETEC;
             Microsoft.Win32.RegistryKey ireg;
 
             if (!bitFlag)
@@ -99,18 +95,17 @@ namespace selretec
             }
 
             // The value name comes from the enum member at position keyword.
-            ireg.SetValue(((Ilancemode)((int)il + keyword)).ToString(), keyval);
+            ireg.SetValue(((Ilancemode)keyword).ToString(), keyval);
 
             ireg.Close();
 
             // Reloads REG_BUFF so cached reads see the value just written.
-            RegistryClass reg = new RegistryClass();
+            new RegistryClass();
         }
 
         // Registry Key 읽기
-        public static string Real_GGetRegistryKey(int ketwd)
+        public static string Real_GGetRegistryKey(int keyword)
         {
-            Ilancemode il = Ilancemode.SELRETEC;
             String rekey;
             Microsoft.Win32.RegistryKey ireg;
 
@@ -124,14 +119,14 @@ namespace selretec
             }
 
             // InstallDir is read from "Install Directory", the same as in the constructor.
-            if (ketwd == (int)Ilancemode.InstallDir)
+            if (keyword == (int)Ilancemode.InstallDir)
                 rekey = Convert.ToString(ireg.GetValue("Install Directory", ""));
             else
-                rekey = Convert.ToString(ireg.GetValue(((Ilancemode)((int)il + ketwd)).ToString(), ""));
+                rekey = Convert.ToString(ireg.GetValue(((Ilancemode)keyword).ToString(), ""));
 
             ireg.Close();
 
-            RegistryClass reg = new RegistryClass();
+            new RegistryClass();
 
             return rekey;
         }

@@ -103,7 +103,7 @@ namespace selretec
             {
                 // Drawing errors are shown to the user instead of being thrown, so a failing tab
                 // raises a box on every repaint.
-                MessageBox.Show(error.Message.ToString(), "Error Occured", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(error.Message, "Error Occured", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
     }
