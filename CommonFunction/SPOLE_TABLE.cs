@@ -299,7 +299,7 @@ namespace CommonFunction
     /// <summary>
     /// Live state of a pole: four columns in ColumnIndex order.
     /// </summary>
-    public class STATUS_SPLOE
+    public class STATUS_SPOLE
     {
         public enum ColumnIndex
         {
@@ -315,7 +315,7 @@ namespace CommonFunction
 
         public string TableName = "SPOLE_TABLE";
 
-        public STATUS_SPLOE()
+        public STATUS_SPOLE()
         {
             char[] splitter = { ',' };
             ColumnNameArr = ColumnNAMES.Trim().Split(splitter);
