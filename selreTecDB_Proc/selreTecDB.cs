@@ -107,8 +107,7 @@ namespace selreTecDB_Proc
 
 				int	StartCount		=	( (StartInx	==	0)? Server_dbReader.FieldCount	:	Math.Min( (Dis_listView.Columns.Count + StartInx), Server_dbReader.FieldCount ) );
 
-				ListViewItem	listItems	=	new ListViewItem();
-				string[]		Str	= new string[StartCount + 1];
+				ListViewItem	listItems;
 				int				i;
 
 				while( Server_dbReader.Read() )
@@ -116,13 +115,13 @@ namespace selreTecDB_Proc
 					listItems	=	Dis_listView.Items.Add( Server_dbReader.GetValue( StartInx ).ToString() );
 					for( i = (StartInx + 1); i < StartCount ; i++ )
 					{
-						string				pname	=	Server_dbReader.GetDataTypeName(i);
-						if( pname == "nvarchar" )
+						string				type	=	Server_dbReader.GetDataTypeName(i);
+						if( type == "nvarchar" )
 						{
 							string	str_val	=	Server_dbReader.GetValue( i ).ToString();
 							listItems.SubItems.Add( str_val );
 						}
-						else if( pname == "bit" )
+						else if( type == "bit" )
 						{
 							string	d_val	=	Server_dbReader.GetValue( i ).ToString();
 							if( d_val != "True" && d_val !="False" )
@@ -147,7 +146,7 @@ namespace selreTecDB_Proc
 
 				int	StartCount		=	( (StartInx	==	0)? Local_dbReader.FieldCount	:	Math.Min( (Dis_listView.Columns.Count + StartInx), Local_dbReader.FieldCount ) );
 
-				ListViewItem	listItems	=	new ListViewItem();
+				ListViewItem	listItems;
 				int				i;
 
 				while( Local_dbReader.Read() )
@@ -155,7 +154,6 @@ namespace selreTecDB_Proc
 					listItems	=	Dis_listView.Items.Add( Local_dbReader.GetValue( StartInx ).ToString() );
 					for( i = (StartInx + 1); i < StartCount ; i++ )
 					{
-						string pname	=	Local_dbReader.GetName(i);
 						string	type =	Local_dbReader.GetDataTypeName(i);
 						if( type == "DBTYPE_DATE" )
 						{
@@ -179,9 +177,7 @@ namespace selreTecDB_Proc
 			double				val_convert	=	0;
 
 			char[] lt1 = new Char [] { ',' };
-			string[] eachmod	=	new string[50];
-
-			eachmod = val_array.Split( lt1 );
+			string[] eachmod	=	val_array.Split( lt1 );
 			int		angle_num		= eachmod.GetLength(0);
 			
 			if( angle_num > index )
@@ -672,7 +668,7 @@ namespace selreTecDB_Proc
 					}
 					catch( Exception e )
 					{
-						CAutoClosingMessageBox.Show( e.ToString() ?? "", "" );
+						CAutoClosingMessageBox.Show( e.ToString(), "" );
 						errmsg	=	e.Message;
 					}
 				}
@@ -928,13 +924,11 @@ namespace selreTecDB_Proc
 		public int ETC_DataBase( string Data )
 		{
 			int rtnval	=	0;
-			string				Query	=	"";
 			try
 			{
 				connection	=	new SqlConnection( DBConnectionString );
 				connection.Open();
-				Query = Data;
-				SqlCommand command	=	new SqlCommand( Query, connection );
+				SqlCommand command	=	new SqlCommand( Data, connection );
 
 				rtnval	=	command.ExecuteNonQuery();
 
