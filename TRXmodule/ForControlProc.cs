@@ -110,8 +110,7 @@ namespace TRXmodule
 
         void C2V_T_TYpeCMDProc(Char startByte, string cdmatel, string cb_id, string data, string cmd, string company)
         {
-            string tmpstring;
-            tmpstring = TTypeFormat(startByte, cb_id, company.PadLeft(3, '0'));
+            string tmpstring = TTypeFormat(startByte, cb_id, company.PadLeft(3, '0'));
 
             if (SMSPROC.SMS_SendData("가로등", cdmatel, "System", tmpstring, "System"))
             {
@@ -132,8 +131,7 @@ namespace TRXmodule
         /// <returns>무조건 True리턴</returns>
         bool SMS_SendDecision(string srvType, string id)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         void TCP_SendData(string srvType, string tx_data, string id, string cmd, string cmdstring)
@@ -199,7 +197,6 @@ namespace TRXmodule
         /// </summary>
         public string TTypeFormat(Char STARTBYTE, string cb_id, string company)
         {
-            string tmpstring = "";
             string co_code = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TypeNo).Replace(".", "");
             string post = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PostNo);
 
@@ -213,9 +210,7 @@ namespace TRXmodule
             bu.Append('\r');
             bu.Append('\n');
 
-            tmpstring = bu.ToString();
-
-            return tmpstring;
+            return bu.ToString();
         }
 
         /// <summary>
@@ -224,7 +219,6 @@ namespace TRXmodule
         /// </summary>
         public string BSL_TTypeFormat(Char STARTBYTE, string g_id, string r_id, string company)
         {
-            string tmpstring = "";
             string co_code = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TypeNo).Replace(".", "");
             string post = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PostNo);
 
@@ -239,9 +233,7 @@ namespace TRXmodule
             bu.Append('\r');
             bu.Append('\n');
 
-            tmpstring = bu.ToString();
-
-            return tmpstring;
+            return bu.ToString();
         }
     }
 }

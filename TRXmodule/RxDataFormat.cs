@@ -144,8 +144,8 @@ namespace TRXmodule
 
                 // These four characters are consumed only to keep the cursor aligned; their values
                 // are not stored.
-                String strT = ExtractString(tmpstr, 1);
-                String strCnt = ExtractString(tmpstr, 3);
+                ExtractString(tmpstr, 1);
+                ExtractString(tmpstr, 3);
                 RxFormatArray.DJSCAN_STATUS = new string[8][];
                 for (int i = 0; i < 8; i++)
                 {
@@ -170,7 +170,7 @@ namespace TRXmodule
                             else
                             {
                                 RxFormatArray.DJSCAN_STATUS[i][j] += ",0";
-                                String strtemp = ExtractString(tmpstr, 1);
+                                ExtractString(tmpstr, 1);
                             }
                         }
                     }
@@ -194,7 +194,7 @@ namespace TRXmodule
         string cheksta(string tmp)
         {
             char[] T = tmp.ToCharArray();
-            return ((Int16)T[0] - 0x30).ToString();
+            return (T[0] - 0x30).ToString();
         }
         String chkStatus(string tmp)
         {
@@ -395,9 +395,6 @@ namespace TRXmodule
         /// </summary>
         public string BTypeFormat(string cb_id, string pole_id, string cbline_id, int opercmd, decimal numericUpDown_TXDaeGi, string company)
         {
-            string TTmake = "";
-            Char STARTBYTE = 'G';
-
             StringBuilder bu = new StringBuilder();
             bu.Append(STARTBYTE);
             bu.Append(company.PadLeft(3, '0'));//회사별은 가변 
@@ -413,8 +410,7 @@ namespace TRXmodule
             bu.Append('\r');
             bu.Append('\n');
 
-            TTmake = bu.ToString();
-            return TTmake;
+            return bu.ToString();
         }
 
         /// <summary>

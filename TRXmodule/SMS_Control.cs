@@ -27,7 +27,7 @@ namespace TRXmodule
         /// column 3; e.g. "1,0,1" gives "col3 = True OR col5 = True". Flags beyond the column list
         /// are ignored.
         /// </summary>
-        string[] SMSUser_Load(int iddd, string statusstr)//1:전기실시스템 
+        string[] SMSUser_Load(int platformNo, string statusstr)//1:전기실시스템 
         {
             string[] retstr = null;
 
@@ -37,7 +37,7 @@ namespace TRXmodule
             string WherePhone = " OR ";//디폴트 값을 가로등으로 한다.
             string Selecsql = "";
             string[] temparry = statusstr.Trim().Split(Tokens);
-            int i = 3;//카운트
+            int i = (int)CommonFunction.SMS_Message_TABLE.ColumnIndex.Event01;//카운트
             foreach (var item in temparry)
             {
                 if (i < DB_SMS.ColumnNameArr.GetLength(0))
@@ -53,7 +53,7 @@ namespace TRXmodule
             Class_selreTecDB.selreTecDB_OpenDatabase();
             Class_selreTecDB.selreTecDB_SelectCommand(
                 DB_SMS.TableName,                   //"SMS_USER",
-                DB_SMS.ColumnNameArr[1],            //"PHONE,NAME"
+                DB_SMS.ColumnNameArr[(int)CommonFunction.SMS_Message_TABLE.ColumnIndex.UserList],            //"PHONE,NAME"
                 Selecsql
                 );
             Class_selreTecDB.selreTecDB_DisplayList(listView_Temp, 0);
@@ -164,15 +164,15 @@ namespace TRXmodule
             bool retval = true;
 
             StringBuilder COLUMN = new StringBuilder();
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[1]); //TXUser
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[(int)CommonFunction.SMS_TX_TABLE.ColumnIndex.TXUser]);
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[2]); //SMS_Time
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[(int)CommonFunction.SMS_TX_TABLE.ColumnIndex.SMS_Time]);
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[3]); //SMS_Type
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[(int)CommonFunction.SMS_TX_TABLE.ColumnIndex.SMS_Type]);
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[4]); //SMS_Content
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[(int)CommonFunction.SMS_TX_TABLE.ColumnIndex.SMS_Content]);
             COLUMN.Append(",");
-            COLUMN.Append(DB_SMSTX.ColumnNameArr[5]); //SMS_Users
+            COLUMN.Append(DB_SMSTX.ColumnNameArr[(int)CommonFunction.SMS_TX_TABLE.ColumnIndex.SMS_Users]);
             string COLUMN_TEXT = COLUMN.ToString();
 
 
