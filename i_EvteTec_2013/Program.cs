@@ -11,9 +11,9 @@ namespace i_EvteTec_2013
         [STAThread]
         static void Main()
         {
-            System.Diagnostics.Process[] processs = System.Diagnostics.Process.GetProcesses();
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
             int num = 0;
-            foreach(System.Diagnostics.Process process in processs)
+            foreach(System.Diagnostics.Process process in processes)
             {
                 // This count includes the current process, so more than one means another copy is
                 // already running.
