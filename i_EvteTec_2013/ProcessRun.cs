@@ -15,11 +15,11 @@ namespace i_EvteTec_2013
         public delegate void ILEventProc();
         public static event ILEventProc OnILEventProc;
 
-        private const int __REG_HOMEPATH = 1;
-        private const int __REG_SERVERPORT = 14;
-        private const int __REG_SMSIGNOREFLAG = 22;
-        private const int __REG_SMSDAEMONIGNOREFLAG = 23;
-        private const int __REG_TCPUSEFLAG = 29;
+        private const int __REG_HOMEPATH = (int)selretec.RegistryClass.Ilancemode.InstallDir;
+        private const int __REG_SERVERPORT = (int)selretec.RegistryClass.Ilancemode.SQLPORT;
+        private const int __REG_SMSIGNOREFLAG = (int)selretec.RegistryClass.Ilancemode.TCPTEST;
+        private const int __REG_SMSDAEMONIGNOREFLAG = (int)selretec.RegistryClass.Ilancemode.SMSTEST;
+        private const int __REG_TCPUSEFLAG = (int)selretec.RegistryClass.Ilancemode.SERVER;
 
         /// <summary>
         /// Counts client relaunches over the whole session. A clean run never resets it, only the
