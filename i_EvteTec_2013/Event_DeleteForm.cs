@@ -57,7 +57,7 @@ namespace i_EvteTec_2013
             if (check_Index_List.Items.Count > 0)
             {
                 // int.Parse throws if the cell text is not a plain integer.
-                defaultEventCnt = int.Parse(check_Index_List.Items[0].SubItems[0].Text.ToString());
+                defaultEventCnt = int.Parse(check_Index_List.Items[0].SubItems[0].Text);
                 if (defaultEventCnt > 2000000)
                 {
                     // For example, a maximum of 2500000 gives 1500000, and a maximum of 2000000 or
@@ -376,7 +376,7 @@ namespace i_EvteTec_2013
         private void Pole_Reg_Status_Clear(string table, string setNames, string where)
         {
             // The returned text is not used, so only the side effect of the call matters here.
-            string query = Class_selreTecDB.selreTecDB_UpdateCommand(table, setNames, where);
+            Class_selreTecDB.selreTecDB_UpdateCommand(table, setNames, where);
         }
 
         private void button_Pole_Status_Clear2_Click(object sender, EventArgs e)
