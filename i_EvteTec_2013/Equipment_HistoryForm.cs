@@ -210,7 +210,6 @@ namespace i_EvteTec_2013
             }
             else
             {
-                string selreTecDB_Message = "";
                 string selreTecDB_TableName = "Equipment_history";
 
                 //====================================================================
@@ -248,7 +247,7 @@ namespace i_EvteTec_2013
                 string db_ItemValue = selreTecDB_ItemValue.ToString();
 
                 Class_selreTecDB.selreTecDB_OpenDatabase();
-                selreTecDB_Message = Class_selreTecDB.selreTecDB_InsertCommand(selreTecDB_TableName, db_ItemName, db_ItemValue);
+                Class_selreTecDB.selreTecDB_InsertCommand(selreTecDB_TableName, db_ItemName, db_ItemValue);
                 Class_selreTecDB.selreTecDB_CloseDatabase();
 
                 // Reloads so the new memo shows with refreshed row numbers, then clears the input
@@ -268,8 +267,7 @@ namespace i_EvteTec_2013
             string selreTecDB_Date = DateTime.Now.ToString("yyMMdd");
             string selreTecDB_TableName = "Equipment_history";
             string selreTecDB_ItemName = "max(history_number)";
-            string selreTecDB_NameDate = DateTime.Now.ToString("yyMMdd");
-            string selreTecDB_Condition = "history_number like '" + selreTecDB_NameDate + "%'";
+            string selreTecDB_Condition = "history_number like '" + selreTecDB_Date + "%'";
 
             // listView_Count is hidden and only holds the MAX result.
             listView_Count.Items.Clear();
@@ -415,7 +413,7 @@ namespace i_EvteTec_2013
             string db_ItemValue = selreTecDB_ItemValue.ToString();
 
             Class_selreTecDB.selreTecDB_OpenDatabase();
-            string selreTecDB_Message = Class_selreTecDB.selreTecDB_UpdateCommand(selreTecDB_TableName, db_ItemValue, selreTecDB_Condition);
+            Class_selreTecDB.selreTecDB_UpdateCommand(selreTecDB_TableName, db_ItemValue, selreTecDB_Condition);
             Class_selreTecDB.selreTecDB_CloseDatabase();
         }
 
