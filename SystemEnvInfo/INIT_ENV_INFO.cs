@@ -47,30 +47,30 @@ namespace SystemEnvInfo
                 
                 // Registry slot numbers do not follow column order; subitems 5, 10 and 11 are not
                 // copied.
-                RegistryClass.GSaveRegistry(7, strTempIP);
-                RegistryClass.GSaveRegistry(4, list_item.SubItems[1].Text);
-                RegistryClass.GSaveRegistry(5, list_item.SubItems[2].Text);
-                RegistryClass.GSaveRegistry(6, list_item.SubItems[3].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.IPADDR, strTempIP);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMA, list_item.SubItems[1].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMAPORT, list_item.SubItems[2].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMACO, list_item.SubItems[3].Text);
 
-                RegistryClass.GSaveRegistry(15, list_item.SubItems[6].Text);
-                RegistryClass.GSaveRegistry(16, list_item.SubItems[7].Text);
-                RegistryClass.GSaveRegistry(20, list_item.SubItems[8].Text);
-                RegistryClass.GSaveRegistry(21, list_item.SubItems[9].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREA, list_item.SubItems[6].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREANAME, list_item.SubItems[7].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.LEAKAGE, list_item.SubItems[8].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.RXLEVEL, list_item.SubItems[9].Text);
 
-                RegistryClass.GSaveRegistry(32, list_item.SubItems[12].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFPORT, list_item.SubItems[12].Text);
                 
-                RegistryClass.GSaveRegistry(34, list_item.SubItems[13].Text);
-                RegistryClass.GSaveRegistry(35, list_item.SubItems[14].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFSysID, list_item.SubItems[13].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXRetryCnt, list_item.SubItems[14].Text);
                 
-                RegistryClass.GSaveRegistry(39, list_item.SubItems[15].Text);
-                RegistryClass.GSaveRegistry(40, list_item.SubItems[16].Text);
-                RegistryClass.GSaveRegistry(41, list_item.SubItems[17].Text);
-                RegistryClass.GSaveRegistry(42, list_item.SubItems[18].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTERM, list_item.SubItems[15].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFType, list_item.SubItems[16].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXData, list_item.SubItems[17].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTime, list_item.SubItems[18].Text);
 
 
-                RegistryClass.GSaveRegistry(45, list_item.SubItems[21].Text);
-                RegistryClass.GSaveRegistry(44, list_item.SubItems[20].Text);
-                RegistryClass.GSaveRegistry(43, list_item.SubItems[19].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHF, list_item.SubItems[21].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTotalCntA, list_item.SubItems[20].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTotalCntB, list_item.SubItems[19].Text);
             }
             else
             {
