@@ -73,7 +73,7 @@ namespace SystemEnvInfo
 		/// </summary>
 		private void ShowRegistry()
 		{
-			RegistryClass reg = new RegistryClass();
+			new RegistryClass();
 			for (int i = 0; i < Keys.Length; i++)
 			{
 				textBox_Value[i].Text = RegistryClass.GGetRegistryKey((int)Keys[i]);
@@ -91,7 +91,7 @@ namespace SystemEnvInfo
 
 		private void button_InitEnv_Click(object sender, EventArgs e)
 		{
-			INIT_ENV_INFO initEnv = new INIT_ENV_INFO();
+			new INIT_ENV_INFO();
 			ShowRegistry();
 		}
 	}
