@@ -29,10 +29,9 @@ namespace SystemEnvInfo
             listView_Temp.UseCompatibleStateImageBehavior = false;
             listView_Temp.Visible = false;
             Class_selreTecDB = new selreTecDB(); 
-            Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE. DBInformation();
+            Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE.DBInformation();
             listView_Temp.Items.Clear();
-            string strQuery = "";
-            strQuery = Env_Info_DB.ColumnNameArr[0] + " = " + System.String.Concat("'", "SELRIBEX", "'");
+            string strQuery = Env_Info_DB.ColumnNameArr[0] + " = 'SELRIBEX'";
             Class_selreTecDB.selreTecDB_OpenDatabase();
             Class_selreTecDB.selreTecDB_SelectCommand(Env_Info_DB.TableName, Env_Info_DB.ColumnNAMES, strQuery);
             Class_selreTecDB.selreTecDB_DisplayList(listView_Temp, 0);
@@ -42,8 +41,8 @@ namespace SystemEnvInfo
             {
                 
                 ListViewItem list_item = listView_Temp.Items[0];
-                string[] m_ServerIP = list_item.SubItems[4].Text.Split(new char[] { '.' });
-                string strTempIP = string.Format("{0:000}.{1:000}.{2:000}.{3:000}", int.Parse(m_ServerIP[0]), int.Parse(m_ServerIP[1]), int.Parse(m_ServerIP[2]), int.Parse(m_ServerIP[3]));
+                string[] serverIP = list_item.SubItems[4].Text.Split(new char[] { '.' });
+                string strTempIP = string.Format("{0:000}.{1:000}.{2:000}.{3:000}", int.Parse(serverIP[0]), int.Parse(serverIP[1]), int.Parse(serverIP[2]), int.Parse(serverIP[3]));
                 
                 // Registry slot numbers do not follow column order; subitems 5, 10 and 11 are not
                 // copied.
@@ -81,13 +80,12 @@ namespace SystemEnvInfo
                 StringBuilder strBuilder = new StringBuilder();
                 strBuilder.Append(Env_Info_DB.ColumnNameArr[0]);
 
-                strBuilder.Append("");
                 StringBuilder strBuilderValue = new StringBuilder();
                 strBuilderValue.Append("'");
                 strBuilderValue.Append("SELRIBEX");
                 strBuilderValue.Append("' ");
                 
-                string strReturn = Class_selreTecDB.selreTecDB_InsertCommand(Env_Info_DB.TableName, strBuilder.ToString(), strBuilderValue.ToString());
+                Class_selreTecDB.selreTecDB_InsertCommand(Env_Info_DB.TableName, strBuilder.ToString(), strBuilderValue.ToString());
                 Class_selreTecDB.selreTecDB_CloseDatabase();
 
             }    
