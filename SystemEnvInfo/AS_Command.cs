@@ -33,7 +33,7 @@ namespace SystemEnvInfo
 		/// read-only history.
 		/// </summary>
 		int ExecMode = 0;/* 0:Add,1:Update */
-		int G_TYpe = 0;
+		int G_Type = 0;
 		string G_ID = "";
 		string KINDS = "C";
 		string MID = "";
@@ -47,7 +47,7 @@ namespace SystemEnvInfo
 			Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE.DBInformation();
 
 			ExecMode = mode;
-			G_TYpe = type;
+			G_Type = type;
 			// The array is one slot longer than parray. When the caller passes only Login, MainID
 			// and SubID, Memo stays null, and the Load handler treats that as no memo.
 			ParaArray = new string[parray.GetLength(0) + 1];
@@ -76,7 +76,7 @@ namespace SystemEnvInfo
 
 
 			ExecMode = mode;
-			G_TYpe = type;
+			G_Type = type;
 			ParaArray = new string[parray.GetLength(0) + 1];
 			for (int i = 0; i < parray.GetLength(0); i++)
 			{
@@ -100,7 +100,7 @@ namespace SystemEnvInfo
 			// Type 1 switches the labels, the ID prefix and the source table from boxes to relays.
 			// Both queries return the columns in the same order (ID, company, department, phone),
 			// which the SelectedValueChanged handler indexes by position.
-			if(G_TYpe == 1)
+			if(G_Type == 1)
 			{
 				label_ID.Text = label_ID.Text.Replace("분전함", "중계기");
 				label_Pole.Text = label_Pole.Text.Replace("등주", "점멸기");
@@ -325,8 +325,8 @@ namespace SystemEnvInfo
             string LocStr1 = System.DateTime.Now.ToString("yyMMdd");
             string strSelect = "Equipment_history";             // 테이블
             string Rnum = "max(history_number)";
-            string CurYear = System.DateTime.Now.ToString("yyMMdd");
-            string strWhere = "history_number like '" + CurYear + "%'";
+            string CurDate = System.DateTime.Now.ToString("yyMMdd");
+            string strWhere = "history_number like '" + CurDate + "%'";
             listView_Count.Items.Clear();
 
             Class_selreTecDB.selreTecDB_OpenDatabase();
@@ -378,48 +378,48 @@ namespace SystemEnvInfo
             strValues.Append("'");
             strValues.Append(History_Number);               //히스토리 번호
             strValues.Append("', ");
-            string a = "", b = "";
+            string kind = "", id = "";
             // When a pole or flasher is chosen, the history entry records kind "P" or "S" with
-            // that sub ID. Otherwise it records "C" or "B" with the object ID. For a G_TYpe other
+            // that sub ID. Otherwise it records "C" or "B" with the object ID. For a G_Type other
             // than 0 or 1, both values stay empty.
-            if (G_TYpe == 0)                                            //분전함
+            if (G_Type == 0)                                            //분전함
             {
                 if (comboBox_XPOLE.Text == "")
                 {
-                    a = "C"; b = comboBox_ObjectID.Text;
+                    kind = "C"; id = comboBox_ObjectID.Text;
                 }
                 else
                 {
-                    a = "P"; b = comboBox_XPOLE.Text;
+                    kind = "P"; id = comboBox_XPOLE.Text;
                 }
             }
-            else if (G_TYpe == 1)                                       //중계기
+            else if (G_Type == 1)                                       //중계기
             {
                 if (comboBox_XPOLE.Text == "")
                 {
-                    a = "B"; b = comboBox_ObjectID.Text;
+                    kind = "B"; id = comboBox_ObjectID.Text;
                 }
                 else
                 {
-                    a = "S"; b = comboBox_XPOLE.Text;
+                    kind = "S"; id = comboBox_XPOLE.Text;
                 }
             }
             string phone = comboBox_HPA.Text + "-" + textBox_HPB.Text + "-" + textBox_HPC.Text;
             // The memo combines the request text with the company, department and phone in one
             // string.
-            string meno = "점검요청내용 : " + textBox_Content.Text + ", 점검회사(부서,전화번호) : " + textBox_CO.Text + "(" + textBox_Name.Text + "," + phone + ")";
+            string memo = "점검요청내용 : " + textBox_Content.Text + ", 점검회사(부서,전화번호) : " + textBox_CO.Text + "(" + textBox_Name.Text + "," + phone + ")";
             strValues.Append("'");
-            strValues.Append(a);                                        //단말기, 중계기, 분전함, 등주
+            strValues.Append(kind);                                     //단말기, 중계기, 분전함, 등주
             strValues.Append("', ");
             strValues.Append("'");
-            strValues.Append(SqlText(b));                               //보유번호 : BSL_Info 중계기 번호, CB_Info  분전함 번호 ,Pole_Table POlE_ID, SPOLE_TABLE SPOLE_ID
+            strValues.Append(SqlText(id));                              //보유번호 : BSL_Info 중계기 번호, CB_Info  분전함 번호 ,Pole_Table POlE_ID, SPOLE_TABLE SPOLE_ID
             strValues.Append("',");
             strValues.Append("'");
             // DateTime.Now is appended with the current culture's default format.
             strValues.Append(DateTime.Now);                             //입력일시
             strValues.Append("',");
             strValues.Append("'");
-            strValues.Append(SqlText(meno));                            //점검요청내용
+            strValues.Append(SqlText(memo));                            //점검요청내용
             strValues.Append("'");
 
             string History_Values = strValues.ToString();
@@ -452,34 +452,34 @@ namespace SystemEnvInfo
             strValues.Append("'");
             strValues.Append(History_Number);               //히스토리 번호
             strValues.Append("', ");
-            string a = "", b = "";
-            if (G_TYpe == 0)                                            //분전함
+            string kind = "", id = "";
+            if (G_Type == 0)                                            //분전함
             {
                 if (comboBox_XPOLE.Text == "")
                 {
-                    a = "C"; b = comboBox_ObjectID.Text;
+                    kind = "C"; id = comboBox_ObjectID.Text;
                 }
                 else
                 {
-                    a = "P"; b = comboBox_XPOLE.Text;
+                    kind = "P"; id = comboBox_XPOLE.Text;
                 }
             }
-            else if (G_TYpe == 1)                                       //중계기
+            else if (G_Type == 1)                                       //중계기
             {
                 if (comboBox_XPOLE.Text == "")
                 {
-                    a = "B"; b = comboBox_ObjectID.Text;
+                    kind = "B"; id = comboBox_ObjectID.Text;
                 }
                 else
                 {
-                    a = "S"; b = comboBox_XPOLE.Text;
+                    kind = "S"; id = comboBox_XPOLE.Text;
                 }
             }
             strValues.Append("'");
-            strValues.Append(a);                                        //단말기, 중계기, 분전함, 등주
+            strValues.Append(kind);                                     //단말기, 중계기, 분전함, 등주
             strValues.Append("', ");
             strValues.Append("'");
-            strValues.Append(SqlText(b));                               //보유번호 : BSL_Info 중계기 번호, CB_Info  분전함 번호 ,Pole_Table POlE_ID, SPOLE_TABLE SPOLE_ID
+            strValues.Append(SqlText(id));                              //보유번호 : BSL_Info 중계기 번호, CB_Info  분전함 번호 ,Pole_Table POlE_ID, SPOLE_TABLE SPOLE_ID
             strValues.Append("',");
             strValues.Append("'");
             strValues.Append(DateTime.Now);                             //입력일시
@@ -638,7 +638,7 @@ namespace SystemEnvInfo
         /// </summary>
         private void comboBox_CBID_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (G_TYpe == 0)
+            if (G_Type == 0)
             {
                 listView_POLE.Items.Clear();
                 string strIDWhere = "CB_ID = " + listView_IDinfo.Items[comboBox_ObjectID.SelectedIndex].SubItems[0].Text + " ";
