@@ -18,128 +18,127 @@ namespace EventProc
 		{
 			Cursor = Cursors.WaitCursor;
 			listView_EventList.Items.Clear();
-			string empty = "";
-			string text = " AND ";
-			string text2 = " OR ";
+			string TblFilter = "";
+			string and = " AND ";
+			string or = " OR ";
 			// Type 2 always includes reports, and the box is locked so it cannot be cleared.
 			if (G_type == 2)
 			{
 				checkBox_BSL_REPORT.Checked = true;
 				checkBox_BSL_REPORT.Enabled = false;
 			}
-			empty = DB_Event.ColumnNameArr[1] + " = 'R'";
-			empty += text + "(";
+			TblFilter = DB_Event.ColumnNameArr[1] + " = 'R'";
+			TblFilter += and + "(";
 			if (!string.IsNullOrEmpty(textBox_RelayID.Text))
 			{
 				// Single quotes are doubled so that the ID cannot end the SQL string literal.
-				empty = empty + text + DB_Event.ColumnNameArr[8] + " = '" + textBox_RelayID.Text.Replace("'", "''") + "'";
+				TblFilter = TblFilter + and + DB_Event.ColumnNameArr[8] + " = '" + textBox_RelayID.Text.Replace("'", "''") + "'";
 			}
 			string orderString;
 			if (checkBox_BSL_SearchDate.Checked)
 			{
-				DateTime dateTime = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateF_BSL.Text);
+				DateTime from = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateF_BSL.Text);
 				// A picked day becomes the range "yyyy-MM-dd 00:00:00" through "yyyy-MM-dd
 				// 23:59:59", and both ends are inclusive.
-				string text3 = string.Format("{0:0000}-{1:00}-{2:00} 00:00:00", dateTime.Year, dateTime.Month, dateTime.Day);
-				DateTime dateTime2 = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateT_BSL.Text);
-				string text4 = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", dateTime2.Year, dateTime2.Month, dateTime2.Day);
-				empty += text;
-				empty += string.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.ColumnNameArr[4], text3, text4);
+				string fromdate = string.Format("{0:0000}-{1:00}-{2:00} 00:00:00", from.Year, from.Month, from.Day);
+				DateTime to = COMMONMODULE.Convert_ToDateTime(dateTimePicker_DateT_BSL.Text);
+				string todate = string.Format("{0:0000}-{1:00}-{2:00} 23:59:59", to.Year, to.Month, to.Day);
+				TblFilter += and;
+				TblFilter += string.Format("({0} >= '{1}' AND {0} <= '{2}')", DB_Event.ColumnNameArr[4], fromdate, todate);
 				// Keep this ahead of the [index] bound below, which reads max_Event_Index.
-				Check_Index_Count(text3);
+				Check_Index_Count(fromdate);
 			}
 			else
 			{
 				Check_Index_Count();
 			}
-			empty += text;
-			empty = empty + "[index] >= " + max_Event_Index.ToString();
-			empty += text;
-			empty += "(";
-			empty += (checkBox_BSL_SETUP.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '설정명령'") : "");
-			empty += (checkBox_BSL_CMD.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '제어명령'") : "");
-			empty += (checkBox_BSL_TEST.Checked ? (text2 + DB_Event.ColumnNameArr[2] + " = '점검명령'") : "");
+			TblFilter += and;
+			TblFilter = TblFilter + "[index] >= " + max_Event_Index.ToString();
+			TblFilter += and;
+			TblFilter += "(";
+			TblFilter += (checkBox_BSL_SETUP.Checked ? (or + DB_Event.ColumnNameArr[2] + " = '설정명령'") : "");
+			TblFilter += (checkBox_BSL_CMD.Checked ? (or + DB_Event.ColumnNameArr[2] + " = '제어명령'") : "");
+			TblFilter += (checkBox_BSL_TEST.Checked ? (or + DB_Event.ColumnNameArr[2] + " = '점검명령'") : "");
 			// Operating-state mode AND's the report exclusion inside the command group; the
 			// report group below is OR'd in the same group.
 			if (G_type == 1)
 			{
-				empty += text;
-				empty += "(";
-				empty += DB_Event.ColumnNameArr[2] + " <> '상태보고'";
-				empty += text;
-				empty += DB_Event.ColumnNameArr[2] + " <> '응답보고'";
-				empty += text;
-				empty += (DB_Event.ColumnNameArr[2] + " <> '정기보고'");
-				empty += ")";
+				TblFilter += and;
+				TblFilter += "(";
+				TblFilter += DB_Event.ColumnNameArr[2] + " <> '상태보고'";
+				TblFilter += and;
+				TblFilter += DB_Event.ColumnNameArr[2] + " <> '응답보고'";
+				TblFilter += and;
+				TblFilter += (DB_Event.ColumnNameArr[2] + " <> '정기보고'");
+				TblFilter += ")";
 			}
 			// Each checked command type was added with a leading " OR ", so the first one directly
 			// after "(" has it stripped here; with none checked the group stays "()" and is
 			// dropped below.
-			empty = empty.Replace("(" + text2, "(");
+			TblFilter = TblFilter.Replace("(" + or, "(");
 			// The report group is OR'd with whatever precedes it in the open group. It holds the
-			// report types AND'd with the chosen detail conditions. Its parentheses open at 80, 81
-			// and 88 and close at 87, 109 and 113.
+			// report types AND'd with the chosen detail conditions.
 			if (checkBox_BSL_REPORT.Checked)
 			{
-				string obj = "";
-				empty += text2;
-				empty += "(";
-				empty += "(";
-				empty += DB_Event.ColumnNameArr[2] + " = '상태보고'";
-				empty += text2;
-				empty += DB_Event.ColumnNameArr[2] + " = '응답보고'";
-				empty += text2;
-				empty += (DB_Event.ColumnNameArr[2] + " = '정기보고'");
-				empty += ")";
-				obj = obj + text + "(";
+				string sub_Where = "";
+				TblFilter += or;
+				TblFilter += "(";
+				TblFilter += "(";
+				TblFilter += DB_Event.ColumnNameArr[2] + " = '상태보고'";
+				TblFilter += or;
+				TblFilter += DB_Event.ColumnNameArr[2] + " = '응답보고'";
+				TblFilter += or;
+				TblFilter += (DB_Event.ColumnNameArr[2] + " = '정기보고'");
+				TblFilter += ")";
+				sub_Where = sub_Where + and + "(";
 				if (checkBox_BSL2.Checked)
 				{
 					// bool.ToString() writes the words True or False into the SQL, with no quotes.
-					obj = obj + text2 + "(" + DB_Event.ColumnNameArr[12] + " = " + false.ToString() + text + DB_Event.ColumnNameArr[9] + " = '0') ";
+					sub_Where = sub_Where + or + "(" + DB_Event.ColumnNameArr[12] + " = " + false.ToString() + and + DB_Event.ColumnNameArr[9] + " = '0') ";
 				}
 				if (checkBox_BSL4.Checked)
 				{
-					obj = obj + text2 + "(" + DB_Event.ColumnNameArr[21] + " = " + true.ToString() + text + DB_Event.ColumnNameArr[9] + " = '0') ";
+					sub_Where = sub_Where + or + "(" + DB_Event.ColumnNameArr[21] + " = " + true.ToString() + and + DB_Event.ColumnNameArr[9] + " = '0') ";
 				}
-				obj += (checkBox_BSLErr1.Checked ? (text2 + DB_Event.ColumnNameArr[26] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr1.Checked ? (or + DB_Event.ColumnNameArr[26] + " = " + true.ToString()) : "");
 				if (checkBox_BSLErr2.Checked)
 				{
-					obj = obj + text2 + "(" + DB_Event.ColumnNameArr[26] + " = " + false.ToString() + text + DB_Event.ColumnNameArr[9] + " <> '0') ";
+					sub_Where = sub_Where + or + "(" + DB_Event.ColumnNameArr[26] + " = " + false.ToString() + and + DB_Event.ColumnNameArr[9] + " <> '0') ";
 				}
-				obj += (checkBox_BSLErr3.Checked ? (text2 + DB_Event.ColumnNameArr[27] + " = " + true.ToString()) : "");
-				obj += (checkBox_BSLErr4.Checked ? (text2 + DB_Event.ColumnNameArr[28] + " = " + true.ToString()) : "");
-				obj += (checkBox_BSLErr5.Checked ? (text2 + DB_Event.ColumnNameArr[29] + " = " + true.ToString()) : "");
-				obj += (checkBox_BSLErr6.Checked ? (text2 + DB_Event.ColumnNameArr[30] + " = " + true.ToString()) : "");
-				obj += (checkBox_BSLErr7.Checked ? (text2 + DB_Event.ColumnNameArr[31] + " = " + true.ToString()) : "");
-				obj += (checkBox_BSLErr8.Checked ? (text2 + DB_Event.ColumnNameArr[32] + " = " + true.ToString()) : "");
-				obj += (checkBox_BSLErr9.Checked ? (text2 + DB_Event.ColumnNameArr[33] + " = " + true.ToString()) : "");
-				obj += ")";
-				// With no detail box checked, obj is " AND ()" and is removed, so every report
+				sub_Where += (checkBox_BSLErr3.Checked ? (or + DB_Event.ColumnNameArr[27] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr4.Checked ? (or + DB_Event.ColumnNameArr[28] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr5.Checked ? (or + DB_Event.ColumnNameArr[29] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr6.Checked ? (or + DB_Event.ColumnNameArr[30] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr7.Checked ? (or + DB_Event.ColumnNameArr[31] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr8.Checked ? (or + DB_Event.ColumnNameArr[32] + " = " + true.ToString()) : "");
+				sub_Where += (checkBox_BSLErr9.Checked ? (or + DB_Event.ColumnNameArr[33] + " = " + true.ToString()) : "");
+				sub_Where += ")";
+				// With no detail box checked, sub_Where is " AND ()" and is removed, so every report
 				// type matches with no detail condition.
-				obj = obj.Replace(text + "()", "");
-				obj = obj.Replace("(" + text2, "(");
-				empty += obj;
-				empty += ")";
+				sub_Where = sub_Where.Replace(and + "()", "");
+				sub_Where = sub_Where.Replace("(" + or, "(");
+				TblFilter += sub_Where;
+				TblFilter += ")";
 			}
-			empty = empty.Replace("(" + text2, "(");
-			empty += ")";
-			empty += ")";
+			TblFilter = TblFilter.Replace("(" + or, "(");
+			TblFilter += ")";
+			TblFilter += ")";
 			// This runs twice because removing one " AND ()" can leave another " AND ()" behind
 			// it, which a single Replace pass does not see.
-			empty = empty.Replace(text + "()", "");
-			empty = empty.Replace(text + "()", "");
+			TblFilter = TblFilter.Replace(and + "()", "");
+			TblFilter = TblFilter.Replace(and + "()", "");
 			// The relay ID clause was added as "( AND ...", and this strips the AND so the group
 			// starts with a condition.
-			empty = empty.Replace("(" + text, "(");
-			if (empty.StartsWith(text))
-				empty = empty.Remove(0, text.Length);
+			TblFilter = TblFilter.Replace("(" + and, "(");
+			if (TblFilter.StartsWith(and))
+				TblFilter = TblFilter.Remove(0, and.Length);
 			// This is added after the outer group closes, so it is AND'd with the whole filter.
 			if (G_type == 0 && !checkBox_View.Checked)
-				empty = empty + text + "SPOLE_ID = '0'";
+				TblFilter = TblFilter + and + "SPOLE_ID = '0'";
 			listView_EventList.Items.Clear();
 			Class_selreTecDB.selreTecDB_OpenDatabase();
 			orderString = string.Format("event_time DESC");
-			Class_selreTecDB.selreTecDB_SelectCommand(DB_Event.TableName, DB_Event.ColumnNAMES, empty, orderString);
+			Class_selreTecDB.selreTecDB_SelectCommand(DB_Event.TableName, DB_Event.ColumnNAMES, TblFilter, orderString);
 			Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
 			Class_selreTecDB.selreTecDB_CloseDatabase();
 			ListView_Event_BSL.Items.Clear();
@@ -148,13 +147,13 @@ namespace EventProc
 			// changes what they pass on.
 			for (int i = 0; i < listView_EventList.Items.Count; i++)
 			{
-				ListViewItem listViewItem = listView_EventList.Items[i];
-				ListViewItem listViewItem2 = ListView_Event_BSL.Items.Add(listViewItem.SubItems[0].Text);
-				listViewItem2.SubItems.Add(listViewItem.SubItems[2].Text);
-				listViewItem2.SubItems.Add(listViewItem.SubItems[4].Text);
-				listViewItem2.SubItems.Add(listViewItem.SubItems[8].Text);
-				listViewItem2.SubItems.Add(listViewItem.SubItems[9].Text);
-				listViewItem2.SubItems.Add(listViewItem.SubItems[25].Text);
+				ListViewItem lvi = listView_EventList.Items[i];
+				ListViewItem lvi_event = ListView_Event_BSL.Items.Add(lvi.SubItems[0].Text);
+				lvi_event.SubItems.Add(lvi.SubItems[2].Text);
+				lvi_event.SubItems.Add(lvi.SubItems[4].Text);
+				lvi_event.SubItems.Add(lvi.SubItems[8].Text);
+				lvi_event.SubItems.Add(lvi.SubItems[9].Text);
+				lvi_event.SubItems.Add(lvi.SubItems[25].Text);
 			}
 			Cursor = Cursors.Default;
 		}
@@ -664,7 +663,7 @@ namespace EventProc
 
 		private void checkBox_CBLINE_Err1_CheckedChanged(object sender, EventArgs e)
 		{
-			// Line error 1 excludes errors 2 and 3. The click handler at 637 clears 1 when 2 or 3
+			// Line error 1 excludes errors 2 and 3. checkBox_CBLINE_Err2_Click clears 1 when 2 or 3
 			// is checked.
 			if (checkBox_CBLINE_Err1.Checked)
 			{
