@@ -162,117 +162,109 @@ namespace EventProc
 		{
 			if (tabControl_Main.SelectedTab == tabPage_CB)
 			{
-				ListView.SelectedListViewItemCollection selectedItems = ListView_Event_CB.SelectedItems;
 				// Opens one modal dialog for each selected row, in turn.
-				foreach (ListViewItem current in selectedItems)
+				foreach (ListViewItem item in ListView_Event_CB.SelectedItems)
 				{
-					EventStatus eventStatus = new EventStatus(current.SubItems[0].Text);
-					eventStatus.ShowDialog();
+					new EventStatus(item.SubItems[0].Text).ShowDialog();
 				}
 			}
 			else if (tabControl_Main.SelectedTab == tabPage_BSL)
 			{
-				ListView.SelectedListViewItemCollection selectedItems2 = ListView_Event_BSL.SelectedItems;
-				foreach (ListViewItem current2 in selectedItems2)
+				foreach (ListViewItem item in ListView_Event_BSL.SelectedItems)
 				{
 					// A value of "0" in source column 9 opens BSL_ControlBox with the column 8
 					// value. Any other value opens BSL_SubB with the row key.
-					if (current2.SubItems[4].Text == "0")
+					if (item.SubItems[4].Text == "0")
 					{
-						BSL_ControlBox bSL_ControlBox = new BSL_ControlBox(3, current2.SubItems[3].Text);
-						bSL_ControlBox.ShowDialog();
+						new BSL_ControlBox(3, item.SubItems[3].Text).ShowDialog();
 					}
 					else
 					{
-						BSL_SubB bSL_SubB = new BSL_SubB(COMMONMODULE.Convert_ToInt16(current2.SubItems[0].Text), 1);
-						bSL_SubB.ShowDialog();
+						new BSL_SubB(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text), 1).ShowDialog();
 					}
 				}
 			}
 			else if (tabControl_Main.SelectedTab == tabPage_ISpole)
 			{
-				ListView.SelectedListViewItemCollection selectedItems3 = ListView_Event_IS.SelectedItems;
-				foreach (ListViewItem current3 in selectedItems3)
+				foreach (ListViewItem item in ListView_Event_IS.SelectedItems)
 				{
-					string text = current3.SubItems[1].Text;
-					int num = 0;
-					string text2 = text;
-					if (text2 != null)
+					string eventType = item.SubItems[1].Text;
+					int formType = 0;
+					if (eventType != null)
 					{
 						// The event type text picks the dialog mode: 응답보고 gives 1; 상태보고, 제어보고,
 						// 정기보고 and 이벤트보고 give 2; 설정명령 3; 점검명령 4; 제어명령 5; 이력보고 6.
-						switch (text2.Length)
+						switch (eventType.Length)
 						{
 						case 4:
-							switch (text2[0])
+							switch (eventType[0])
 							{
 							case '응':
-								if (text2 == "응답보고")
+								if (eventType == "응답보고")
 								{
-									num = 1;
+									formType = 1;
 								}
 								break;
 							case '상':
-								if (text2 == "상태보고")
+								if (eventType == "상태보고")
 								{
-									num = 2;
+									formType = 2;
 								}
 								break;
 							case '제':
-								if (text2 == "제어보고")
+								if (eventType == "제어보고")
 								{
-									num = 2;
+									formType = 2;
 								}
-								else if (text2 == "제어명령")
+								else if (eventType == "제어명령")
 								{
-									num = 5;
+									formType = 5;
 								}
 								break;
 							case '정':
-								if (text2 == "정기보고")
+								if (eventType == "정기보고")
 								{
-									num = 2;
+									formType = 2;
 								}
 								break;
 							case '설':
-								if (text2 == "설정명령")
+								if (eventType == "설정명령")
 								{
-									num = 3;
+									formType = 3;
 								}
 								break;
 							case '점':
-								if (text2 == "점검명령")
+								if (eventType == "점검명령")
 								{
-									num = 4;
+									formType = 4;
 								}
 								break;
 							case '이':
-								if (text2 == "이력보고")
+								if (eventType == "이력보고")
 								{
-									num = 6;
+									formType = 6;
 								}
 								break;
 							}
 							break;
 						case 5:
-							if (text2 == "이벤트보고")
+							if (eventType == "이벤트보고")
 							{
-								num = 2;
+								formType = 2;
 							}
 							break;
 						}
 					}
 					// An unknown event type returns from the handler, so selected rows after it
 					// are not opened.
-					if (num == 0)
+					if (formType == 0)
 					{
 						return;
 					}
-					string text3 = current3.SubItems[3].Text;
+					string memo = item.SubItems[3].Text;
 					// int.Parse throws if the first column is not numeric.
-					int num2 = int.Parse(current3.SubItems[0].Text);
-					ISpole_sub_event iSpole_sub_event = new ISpole_sub_event(num, num2, text3);
-					iSpole_sub_event.ShowDialog();
+					int index = int.Parse(item.SubItems[0].Text);
+					new ISpole_sub_event(formType, index, memo).ShowDialog();
 				}
 			}
 		}
@@ -301,24 +293,21 @@ namespace EventProc
 			{
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
-					ExcelAuto excelAuto = new ExcelAuto();
-					excelAuto.CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_CB, false);
+					new ExcelAuto().CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_CB, false);
 				}
 			}
 			else if (tabControl_Main.SelectedTab == tabPage_BSL)
 			{
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
-					ExcelAuto excelAuto2 = new ExcelAuto();
-					excelAuto2.CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_BSL, false);
+					new ExcelAuto().CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_BSL, false);
 				}
 			}
 			else if (tabControl_Main.SelectedTab == tabPage_ISpole)
 			{
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
-					ExcelAuto excelAuto3 = new ExcelAuto();
-					excelAuto3.CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_IS, false);
+					new ExcelAuto().CreateExcelFile(saveFileDialog1.FileName, "이벤트목록", ListView_Event_IS, false);
 				}
 			}
 		}
@@ -334,38 +323,35 @@ namespace EventProc
 			{
 				if (tabControl_Main.SelectedTab == tabPage_CB)
 				{
-					ListView.SelectedListViewItemCollection selectedItems = ListView_Event_CB.SelectedItems;
-					foreach (ListViewItem current in selectedItems)
+					foreach (ListViewItem item in ListView_Event_CB.SelectedItems)
 					{
 						// A row leaves the view only when its database delete returned no error
 						// text.
-						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(current.SubItems[0].Text)))
+						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text)))
 						{
-							current.Remove();
+							item.Remove();
 						}
 					}
 				}
 				else if (tabControl_Main.SelectedTab == tabPage_BSL)
 				{
-					ListView.SelectedListViewItemCollection selectedItems2 = ListView_Event_BSL.SelectedItems;
-					foreach (ListViewItem current2 in selectedItems2)
+					foreach (ListViewItem item in ListView_Event_BSL.SelectedItems)
 					{
-						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(current2.SubItems[0].Text)))
+						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text)))
 						{
-							current2.Remove();
+							item.Remove();
 						}
 					}
 				}
 				else if (tabControl_Main.SelectedTab == tabPage_ISpole)
 				{
-					ListView.SelectedListViewItemCollection selectedItems3 = ListView_Event_IS.SelectedItems;
-					foreach (ListViewItem current3 in selectedItems3)
+					foreach (ListViewItem item in ListView_Event_IS.SelectedItems)
 					{
 						// Smart pole events are deleted from their own table by [index], not
 						// through DB_Event.
-						if (RegistedDeleteDB_IS(COMMONMODULE.Convert_ToInt16(current3.SubItems[0].Text)))
+						if (RegistedDeleteDB_IS(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text)))
 						{
-							current3.Remove();
+							item.Remove();
 						}
 					}
 				}
@@ -377,13 +363,13 @@ namespace EventProc
 			bool result = true;
 			Class_selreTecDB.selreTecDB_OpenDatabase();
 			string wClause = DB_Event.ColumnNameArr[0] + " = " + keyID.ToString() + " ";
-			string text = Class_selreTecDB.selreTecDB_DeleteCommand(DB_Event.TableName, wClause);
+			string error = Class_selreTecDB.selreTecDB_DeleteCommand(DB_Event.TableName, wClause);
 			Class_selreTecDB.selreTecDB_CloseDatabase();
 			// An empty or null result means success. Any text is the error, and it is shown only
 			// after the connection is closed.
-			if (!string.IsNullOrEmpty(text))
+			if (!string.IsNullOrEmpty(error))
 			{
-				CommonClass.DBMessageBox_Show(text, "DB Error");
+				CommonClass.DBMessageBox_Show(error, "DB Error");
 				result = false;
 			}
 			return result;
@@ -394,11 +380,11 @@ namespace EventProc
 			bool result = true;
 			Class_selreTecDB.selreTecDB_OpenDatabase();
 			string wClause = "[index] = " + keyID.ToString() + " ";
-			string text = Class_selreTecDB.selreTecDB_DeleteCommand("IOT_Spole_Eventlist", wClause);
+			string error = Class_selreTecDB.selreTecDB_DeleteCommand("IOT_Spole_Eventlist", wClause);
 			Class_selreTecDB.selreTecDB_CloseDatabase();
-			if (!string.IsNullOrEmpty(text))
+			if (!string.IsNullOrEmpty(error))
 			{
-				CommonClass.DBMessageBox_Show(text, "DB Error");
+				CommonClass.DBMessageBox_Show(error, "DB Error");
 				result = false;
 			}
 			return result;
@@ -427,8 +413,8 @@ namespace EventProc
 			// Now minus 23:59:59 falls on the previous day, unless the time is 23:59:59 or later.
 			// At 10:00 it gives the previous day at 10:00:01, and the search then starts at
 			// 00:00:00 of that day. Only the from-date is reset.
-			TimeSpan value = new TimeSpan(23, 59, 59);
-			dateTimePicker_DateF_BSL.Value = DateTime.Now.Subtract(value);
+			TimeSpan ts = new TimeSpan(23, 59, 59);
+			dateTimePicker_DateF_BSL.Value = DateTime.Now.Subtract(ts);
 			checkBox_BSL_SETUP.Checked = false;
 			checkBox_BSL_CMD.Checked = false;
 			checkBox_BSL_TEST.Checked = false;
@@ -457,8 +443,8 @@ namespace EventProc
 		{
 			textBox_CBID.Text = "";
 			checkBox_CB_SearchDate.Checked = true;
-			TimeSpan value = new TimeSpan(23, 59, 59);
-			dateTimePicker_DateF_CB.Value = DateTime.Now.Subtract(value);
+			TimeSpan ts = new TimeSpan(23, 59, 59);
+			dateTimePicker_DateF_CB.Value = DateTime.Now.Subtract(ts);
 			checkBox_CB_SETUP.Checked = false;
 			checkBox_CB_CMD.Checked = false;
 			checkBox_CB_TEST.Checked = false;
@@ -521,7 +507,7 @@ namespace EventProc
 		{
 			// Both group boxes show blue when reports are on and silver when off, while the detail
 			// boxes are always reset to black.
-			groupBox_SPOLE.ForeColor = (groupBox_RELAY.ForeColor = (checkBox_BSL_REPORT.Checked ? Color.Blue : Color.Silver));
+			groupBox_SPOLE.ForeColor = groupBox_RELAY.ForeColor = checkBox_BSL_REPORT.Checked ? Color.Blue : Color.Silver;
 			checkBox_BSL_REPORT_Checked(Color.Black);
 		}
 
@@ -543,7 +529,7 @@ namespace EventProc
 		private void tabControl_Main_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// View, Delete and Order stay disabled until a row is selected on the new tab.
-			Del_toolStripButton.Enabled = (View_toolStripButton.Enabled = false);
+			Del_toolStripButton.Enabled = View_toolStripButton.Enabled = false;
 			toolStripButton_Order.Enabled = false;
 			if (tabControl_Main.SelectedTab == tabPage_CB)
 			{
@@ -604,38 +590,35 @@ namespace EventProc
 
 		private void ListView_Event_BSL_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			Del_toolStripButton.Enabled = (View_toolStripButton.Enabled = true);
+			Del_toolStripButton.Enabled = View_toolStripButton.Enabled = true;
 			toolStripButton_Order.Enabled = true;
 		}
 
 		private void toolStripButton_Order_Click(object sender, EventArgs e)
 		{
-			string[] array = new string[5];
-            array[0] = LOGIN_NAME;
+			string[] orderInfo = new string[5];
+			orderInfo[0] = LOGIN_NAME;
 			if (tabControl_Main.SelectedTab == tabPage_CB)
 			{
-				ListView.SelectedListViewItemCollection selectedItems = ListView_Event_CB.SelectedItems;
 				// Each selected row overwrites the same slots, so only the last selected row is
-				// used. array[4] stays null, and with no selection slots 1 to 3 stay null as well.
-				foreach (ListViewItem current in selectedItems)
+				// used. orderInfo[4] stays null, and with no selection slots 1 to 3 stay null as well.
+				foreach (ListViewItem item in ListView_Event_CB.SelectedItems)
 				{
-					array[1] = current.SubItems[3].Text;
-					array[2] = "";
-					array[3] = current.SubItems[4].Text;
+					orderInfo[1] = item.SubItems[3].Text;
+					orderInfo[2] = "";
+					orderInfo[3] = item.SubItems[4].Text;
 				}
 			}
 			else
 			{
-				ListView.SelectedListViewItemCollection selectedItems2 = ListView_Event_BSL.SelectedItems;
-				foreach (ListViewItem current2 in selectedItems2)
+				foreach (ListViewItem item in ListView_Event_BSL.SelectedItems)
 				{
-					array[1] = current2.SubItems[3].Text;
-					array[2] = current2.SubItems[4].Text;
-					array[3] = current2.SubItems[5].Text;
+					orderInfo[1] = item.SubItems[3].Text;
+					orderInfo[2] = item.SubItems[4].Text;
+					orderInfo[3] = item.SubItems[5].Text;
 				}
 			}
-			AS_Command aS_Command = new AS_Command(0, array, (tabControl_Main.SelectedTab == tabPage_CB) ? 0 : 1);
-			aS_Command.ShowDialog();
+			new AS_Command(0, orderInfo, (tabControl_Main.SelectedTab == tabPage_CB) ? 0 : 1).ShowDialog();
 		}
 
 		private void tabControl_Main_DrawItem(object sender, DrawItemEventArgs e)
@@ -667,7 +650,7 @@ namespace EventProc
 			// is checked.
 			if (checkBox_CBLINE_Err1.Checked)
 			{
-				checkBox_CBLINE_Err2.Checked = (checkBox_CBLINE_Err3.Checked = false);
+				checkBox_CBLINE_Err2.Checked = checkBox_CBLINE_Err3.Checked = false;
 			}
 		}
 
@@ -728,8 +711,6 @@ namespace EventProc
 
 		private void textBox_CBID_KeyDown(object sender, KeyEventArgs e)
 		{
-			TextBox textBox = sender as TextBox;
-
 			// Enter runs the search straight from the ID box.
 			if (e.KeyData == Keys.Return)
 			{
