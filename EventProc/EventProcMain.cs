@@ -219,7 +219,7 @@ namespace EventProc
             }
             checkBox_CB_SearchDate.Checked = true;
             // Subtracting 23:59:59 sets the default start to almost a day earlier. For example,
-            // now at 10:00:00 gives a start of 09:00:01 the previous day. The query then uses only
+            // now at 10:00:00 gives a start of 10:00:01 the previous day. The query then uses only
             // the date part.
             TimeSpan ts = new TimeSpan(23, 59, 59);
 
@@ -374,7 +374,7 @@ namespace EventProc
             {
                 if (check_Index_List.Items[0].SubItems[0].Text != "")
                 {
-                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text.ToString());
+                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text);
                     // Above two million, the bound is moved back one million rows from the
                     // maximum. For example, a MAX of 2,500,000 gives 1,500,000. Any MAX up to
                     // 2,000,000 gives 0, which does not limit the search.
@@ -416,7 +416,7 @@ namespace EventProc
             {
                 if (check_Index_List.Items[0].SubItems[0].Text != "")
                 {
-                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text.ToString());
+                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text);
                     if (index > 2000000)
                     {
                         index -= 1000000;
@@ -454,7 +454,7 @@ namespace EventProc
             {
                 if (check_Index_List.Items[0].SubItems[0].Text != "")
                 {
-                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text.ToString());
+                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text);
                     if (index > 2000000)
                     {
                         index -= 1000000;
@@ -491,7 +491,7 @@ namespace EventProc
             {
                 if (check_Index_List.Items[0].SubItems[0].Text != "")
                 {
-                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text.ToString());
+                    index = int.Parse(check_Index_List.Items[0].SubItems[0].Text);
                     if (index > 2000000)
                     {
                         index -= 1000000;
