@@ -123,13 +123,13 @@ namespace EventProc
             Class_selreTecDB = new selreTecDB();
             Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE.DBInformation();
 
-            // Key 31 set to "1" keeps only the street-light tab, "2" keeps only the security-light
-            // tab, and any other value keeps both.
-            if (selretec.RegistryClass.GGetRegistryKey(31) == "1")
+            // The run-mode key set to "1" keeps only the street-light tab, "2" keeps only the
+            // security-light tab, and any other value keeps both.
+            if (selretec.RegistryClass.GGetRegistryKey((int)selretec.eCL_KEY.eCL_TYPE) == "1")
             {
                 this.tabControl_Main.TabPages.Remove(tabPage_BSL);
             }
-            else if (selretec.RegistryClass.GGetRegistryKey(31) == "2")
+            else if (selretec.RegistryClass.GGetRegistryKey((int)selretec.eCL_KEY.eCL_TYPE) == "2")
             {
                 this.tabControl_Main.TabPages.Remove(tabPage_CB);
             }
@@ -365,7 +365,7 @@ namespace EventProc
             if (this.radioButton_R.Checked == true)
             {
                 // 중계기 line 사용시
-                String strHEADSET = String.Format("Relay_ID ASC, Event_Time DESC", new object[0]);
+                String strHEADSET = "Relay_ID ASC, Event_Time DESC";
                 plussql = ",BSL_Info.RelayName ";
                 Class_selreTecDB.selreTecDB_OpenDatabase();
                 Class_selreTecDB.selreTecDB_MultiSelectCommand(DB_Event.TableName, DB_Event.J_ColumnNAMES + plussql, "BSL_Info", "RELAY_ID", strQUERY, strHEADSET);
@@ -379,7 +379,7 @@ namespace EventProc
             }
             else
             {
-                String strHEADSET = String.Format("SPOLE_ID, Relay_ID ASC, Event_Time DESC", new object[0]);
+                String strHEADSET = "SPOLE_ID, Relay_ID ASC, Event_Time DESC";
                 plussql = ",SPOLE_TABLE.InstallPT ";
                 Class_selreTecDB.selreTecDB_OpenDatabase();
                 Class_selreTecDB.selreTecDB_MultiSelectCommand(DB_Event.TableName, DB_Event.J_ColumnNAMES + plussql, "SPOLE_TABLE", "SPOLE_ID", strQUERY, strHEADSET);
@@ -478,8 +478,8 @@ namespace EventProc
                 ListView.SelectedListViewItemCollection sic = ListView_Event_CB.SelectedItems;
                 foreach (ListViewItem itemrow in sic)
                 {
-                    EventStatus list = new EventStatus(itemrow.SubItems[(int)DisplayEvent_CB.Index].Text);
-                    list.ShowDialog();
+                    EventStatus frm = new EventStatus(itemrow.SubItems[(int)DisplayEvent_CB.Index].Text);
+                    frm.ShowDialog();
                 }
             }
             else
@@ -489,13 +489,13 @@ namespace EventProc
                 {
                     if (itemrow.SubItems[(int)DisplayEvent_BSL.SPOLE_ID].Text == "0")
                     {
-                        BSL_ControlBox list = new BSL_ControlBox(3, itemrow.SubItems[(int)DisplayEvent_BSL.RELAY_ID].Text);
-                        list.ShowDialog();
+                        BSL_ControlBox frm = new BSL_ControlBox(3, itemrow.SubItems[(int)DisplayEvent_BSL.RELAY_ID].Text);
+                        frm.ShowDialog();
                     }
                     else
                     {
-                        BSL_SubB list = new BSL_SubB(COMMONMODULE.Convert_ToInt16(itemrow.SubItems[(int)DisplayEvent_BSL.Index].Text), 1);
-                        list.ShowDialog();
+                        BSL_SubB frm = new BSL_SubB(COMMONMODULE.Convert_ToInt16(itemrow.SubItems[(int)DisplayEvent_BSL.Index].Text), 1);
+                        frm.ShowDialog();
                     }
                 }
             }
@@ -640,13 +640,13 @@ namespace EventProc
 			m_list.Items.Clear();
 			m_list.Columns.Clear();
 
-            // Registry key 31 set to "1" or "2" fixes which list is printed regardless of the
+            // The run-mode key set to "1" or "2" fixes which list is printed regardless of the
             // selected tab. Any other value follows the selected tab.
-            if (selretec.RegistryClass.GGetRegistryKey(31) == "1")
+            if (selretec.RegistryClass.GGetRegistryKey((int)selretec.eCL_KEY.eCL_TYPE) == "1")
             {
                 FillList(m_list, ListView_Event_CB);
             }
-            else if (selretec.RegistryClass.GGetRegistryKey(31) == "2")
+            else if (selretec.RegistryClass.GGetRegistryKey((int)selretec.eCL_KEY.eCL_TYPE) == "2")
             {
                 FillList(m_list, ListView_Event_BSL);
             }
