@@ -43,7 +43,7 @@ namespace CommonFunction
         /// The text's integer value, 0 when it is no number. Event indexes exceed 32767, so the
         /// whole int range is kept.
         /// </summary>
-        public int Convert_ToInt16(string text)
+        public int Convert_ToInt32(string text)
         {
             int value;
             return int.TryParse(text, out value) ? value : 0;

@@ -494,7 +494,7 @@ namespace EventProc
                     }
                     else
                     {
-                        BSL_SubB frm = new BSL_SubB(COMMONMODULE.Convert_ToInt16(itemrow.SubItems[(int)DisplayEvent_BSL.Index].Text), 1);
+                        BSL_SubB frm = new BSL_SubB(COMMONMODULE.Convert_ToInt32(itemrow.SubItems[(int)DisplayEvent_BSL.Index].Text), 1);
                         frm.ShowDialog();
                     }
                 }

@@ -180,7 +180,7 @@ namespace EventProc
 					}
 					else
 					{
-						new BSL_SubB(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text), 1).ShowDialog();
+						new BSL_SubB(COMMONMODULE.Convert_ToInt32(item.SubItems[0].Text), 1).ShowDialog();
 					}
 				}
 			}
@@ -327,7 +327,7 @@ namespace EventProc
 					{
 						// A row leaves the view only when its database delete returned no error
 						// text.
-						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text)))
+						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt32(item.SubItems[0].Text)))
 						{
 							item.Remove();
 						}
@@ -337,7 +337,7 @@ namespace EventProc
 				{
 					foreach (ListViewItem item in ListView_Event_BSL.SelectedItems)
 					{
-						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text)))
+						if (RegistedDeleteDB(COMMONMODULE.Convert_ToInt32(item.SubItems[0].Text)))
 						{
 							item.Remove();
 						}
@@ -349,7 +349,7 @@ namespace EventProc
 					{
 						// Smart pole events are deleted from their own table by [index], not
 						// through DB_Event.
-						if (RegistedDeleteDB_IS(COMMONMODULE.Convert_ToInt16(item.SubItems[0].Text)))
+						if (RegistedDeleteDB_IS(COMMONMODULE.Convert_ToInt32(item.SubItems[0].Text)))
 						{
 							item.Remove();
 						}

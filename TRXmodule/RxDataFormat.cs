@@ -152,7 +152,7 @@ namespace TRXmodule
                     // Each DJSCAN count sets how many status entries follow for that line, so the
                     // tail of the telegram has variable length; a count of 0 leaves that slot
                     // null.
-                    int t = COMMONMODULE.Convert_ToInt16(RxFormatArray.DJSCAN[i]);
+                    int t = COMMONMODULE.Convert_ToInt32(RxFormatArray.DJSCAN[i]);
                     if (t > 0)
                     {
                         RxFormatArray.DJSCAN_STATUS[i] = new string[t];
@@ -277,7 +277,7 @@ namespace TRXmodule
                 RxFormatArray.DJSCAN_STATUS = new string[8][];
                 for (int i = 0; i < 8; i++)
                 {
-                    int t = COMMONMODULE.Convert_ToInt16(RxFormatArray.DJSCAN[i]);
+                    int t = COMMONMODULE.Convert_ToInt32(RxFormatArray.DJSCAN[i]);
                     if (t > 0)
                     {
                         RxFormatArray.DJSCAN_STATUS[i] = new string[t];

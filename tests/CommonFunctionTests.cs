@@ -27,11 +27,11 @@ namespace Tests
         }
 
         [Fact]
-        public void Convert_ToInt16_KeepsLargeIndexesAndGivesZeroForText()
+        public void Convert_ToInt32_KeepsLargeIndexesAndGivesZeroForText()
         {
             CommonClass common = new CommonClass();
-            Assert.Equal(40000, common.Convert_ToInt16("40000"));
-            Assert.Equal(0, common.Convert_ToInt16("abc"));
+            Assert.Equal(40000, common.Convert_ToInt32("40000"));
+            Assert.Equal(0, common.Convert_ToInt32("abc"));
         }
 
         [Fact]
