@@ -137,7 +137,7 @@ namespace EventProc
 				TblFilter = TblFilter + and + "SPOLE_ID = '0'";
 			listView_EventList.Items.Clear();
 			Class_selreTecDB.selreTecDB_OpenDatabase();
-			orderString = string.Format("event_time DESC");
+			orderString = "event_time DESC";
 			Class_selreTecDB.selreTecDB_SelectCommand(DB_Event.TableName, DB_Event.ColumnNAMES, TblFilter, orderString);
 			Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
 			Class_selreTecDB.selreTecDB_CloseDatabase();

@@ -180,7 +180,7 @@ namespace EventProc
 				selectCondition = selectCondition.Remove(0, and_str.Length);
 
             Class_selreTecDB.selreTecDB_OpenDatabase();
-			string tmpSortOption = string.Format("event_time DESC");
+			string tmpSortOption = "event_time DESC";
             Class_selreTecDB.selreTecDB_SelectCommand(selectTableName, selectFieldName, selectCondition, tmpSortOption);
 			Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
             Class_selreTecDB.selreTecDB_CloseDatabase();

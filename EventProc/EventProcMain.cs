@@ -694,7 +694,7 @@ namespace EventProc
             }
             Class_selreTecDB.selreTecDB_OpenDatabase();
 
-            string orderby = string.Format("event_time DESC");
+            string orderby = "event_time DESC";
 
             Class_selreTecDB.selreTecDB_SelectCommand(DB_Event.TableName,DB_Event.ColumnNAMES, TblFilter, orderby);
             Class_selreTecDB.selreTecDB_DisplayList(this.listView_EventList, 0);
