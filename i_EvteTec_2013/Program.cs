@@ -12,14 +12,14 @@ namespace i_EvteTec_2013
         static void Main()
         {
             System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
-            int num = 0;
+            int count = 0;
             foreach(System.Diagnostics.Process process in processes)
             {
                 // This count includes the current process, so more than one means another copy is
                 // already running.
-                if (process.ProcessName.Equals("i-EvteTec 2013")) num++;
+                if (process.ProcessName.Equals("i-EvteTec 2013")) count++;
             }
-            if (num > 1)
+            if (count > 1)
             {
                 MessageBox.Show("이미 실행중입니다.", "관제시스템");
                 return;
